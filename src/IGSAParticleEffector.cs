@@ -1,0 +1,20 @@
+namespace FenriLin
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Dispatch-only interface; Clone returns a new effector while Copy overwrites this one from
+    /// the argument.
+    /// </summary>
+    [ComImport, InterfaceType((short) 2), Guid("663A1535-B1E2-4321-A163-E9181BED10C9"), TypeLibType((short) 0x1000)]
+    public interface IGSAParticleEffector
+    {
+        [DispId(7), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        GSAParticleEffector Clone();
+        [DispId(8), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void Copy([MarshalAs(UnmanagedType.Interface), In] GSAParticleEffector pParticleEffector);
+    }
+}

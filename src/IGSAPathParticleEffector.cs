@@ -1,0 +1,20 @@
+namespace FenriLin
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Same Clone and Copy members as the plain effector interface, with the same DispIds 7 and 8,
+    /// but under its own GUID.
+    /// </summary>
+    [ComImport, TypeLibType((short) 0x1000), Guid("64678BC2-A01A-4E04-B453-71895D306F68"), InterfaceType((short) 2)]
+    public interface IGSAPathParticleEffector
+    {
+        [DispId(7), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        GSAParticleEffector Clone();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(8)]
+        void Copy([In, MarshalAs(UnmanagedType.Interface)] GSAParticleEffector pParticleEffector);
+    }
+}

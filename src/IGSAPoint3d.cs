@@ -1,0 +1,16 @@
+namespace FenriLin
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Dispatch-only interface; SetValue sets X, Y and Z in a single call.
+    /// </summary>
+    [TypeLibType((short) 0x1000), ComImport, InterfaceType((short) 2), Guid("6A53794F-E076-4CE5-817E-6929D9A14DE3")]
+    public interface IGSAPoint3d
+    {
+        [DispId(4), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void SetValue(double X, double Y, double Z);
+    }
+}
