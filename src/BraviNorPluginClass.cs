@@ -282,5 +282,57 @@ namespace FenriLin
         /// </summary>
         [DispId(2), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void Refresh();
+        /// <summary>
+        /// The control's events; the runtime joins each handler to the control through
+        /// _DBraviNorPluginEvents_EventProvider.
+        /// </summary>
+        public virtual extern event _DBraviNorPluginEvents_FireLoadCursorEventHandler FireLoadCursor;
+        public virtual extern event _DBraviNorPluginEvents_FireFeatureSelectedEventHandler FireFeatureSelected;
+        public virtual extern event _DBraviNorPluginEvents_FireFeatureMouseClickEventHandler FireFeatureMouseClick;
+        public virtual extern event _DBraviNorPluginEvents_FireFeatureMouseOverEventHandler FireFeatureMouseOver;
+        public virtual extern event _DBraviNorPluginEvents_FireFeatureMouseIntoEventHandler FireFeatureMouseInto;
+        public virtual extern event _DBraviNorPluginEvents_FireFeatureMouseOutEventHandler FireFeatureMouseOut;
+        public virtual extern event _DBraviNorPluginEvents_FireFeatureMouseHoverEventHandler FireFeatureMouseHover;
+        public virtual extern event _DBraviNorPluginEvents_FireAfterLayerAddEventHandler FireAfterLayerAdd;
+        public virtual extern event _DBraviNorPluginEvents_FireAfterLayerMoveEventHandler FireAfterLayerMove;
+        public virtual extern event _DBraviNorPluginEvents_FireAfterLayerRemoveEventHandler FireAfterLayerRemove;
+        public virtual extern event _DBraviNorPluginEvents_FireBeforeLayerRemoveEventHandler FireBeforeLayerRemove;
+        public virtual extern event _DBraviNorPluginEvents_FireAfterTerrainAddEventHandler FireAfterTerrainAdd;
+        public virtual extern event _DBraviNorPluginEvents_FireAfterTerrainMoveEventHandler FireAfterTerrainMove;
+        public virtual extern event _DBraviNorPluginEvents_FireAfterTerrainRemoveEventHandler FireAfterTerrainRemove;
+        public virtual extern event _DBraviNorPluginEvents_FireBeforeTerrainRemoveEventHandler FireBeforeTerrainRemove;
+        public virtual extern event _DBraviNorPluginEvents_FireFlyOverEventHandler FireFlyOver;
+        public virtual extern event _DBraviNorPluginEvents_FireCameraBeginMoveEventHandler FireCameraBeginMove;
+        public virtual extern event _DBraviNorPluginEvents_FireCameraBeginStopEventHandler FireCameraBeginStop;
+        public virtual extern event _DBraviNorPluginEvents_FireBeforeSceneRenderEventHandler FireBeforeSceneRender;
+        public virtual extern event _DBraviNorPluginEvents_FireDrawAddFeatureEventHandler FireDrawAddFeature;
+        public virtual extern event _DBraviNorPluginEvents_FireAfterKeyDownDeleteFeatureEventHandler FireAfterKeyDownDeleteFeature;
+        public virtual extern event _DBraviNorPluginEvents_FireSceneMouseMoveEventHandler FireSceneMouseMove;
+        public virtual extern event _DBraviNorPluginEvents_FireTrackPolylineEndEventHandler FireTrackPolylineEnd;
+        public virtual extern event _DBraviNorPluginEvents_FireTrackPolygonEndEventHandler FireTrackPolygonEnd;
+        public virtual extern event _DBraviNorPluginEvents_FireAfterNetSceneAddEventHandler FireAfterNetSceneAdd;
+        public virtual extern event _DBraviNorPluginEvents_FireAfterNetLayerAddEventHandler FireAfterNetLayerAdd;
+        public virtual extern event _DBraviNorPluginEvents_FireAfterNetTerrainAddEventHandler FireAfterNetTerrainAdd;
+        public virtual extern event _DBraviNorPluginEvents_FireHudControlMouseDownEventHandler FireHudControlMouseDown;
+        public virtual extern event _DBraviNorPluginEvents_FireHudControlMouseUpEventHandler FireHudControlMouseUp;
+        public virtual extern event _DBraviNorPluginEvents_FireHudControlMouseDbClickEventHandler FireHudControlMouseDbClick;
+        public virtual extern event _DBraviNorPluginEvents_FireHudControlMouseMoveEventHandler FireHudControlMouseMove;
+        public virtual extern event _DBraviNorPluginEvents_FireHudControlMouseIntoEventHandler FireHudControlMouseInto;
+        public virtual extern event _DBraviNorPluginEvents_FireHudControlMouseOutEventHandler FireHudControlMouseOut;
+        public virtual extern event _DBraviNorPluginEvents_FireTrackRectEndEventHandler FireTrackRectEnd;
+        public virtual extern event _DBraviNorPluginEvents_FireSceneMouseDbClickEventHandler FireSceneMouseDbClick;
+        public virtual extern event _DBraviNorPluginEvents_FireFireSceneMouseWheelEventHandler FireFireSceneMouseWheel;
+        public virtual extern event _DBraviNorPluginEvents_FireDrawEndEventHandler FireDrawEnd;
+        public virtual extern event _DBraviNorPluginEvents_FireGetVenderAndGLInfoEventHandler FireGetVenderAndGLInfo;
+        public virtual extern event _DBraviNorPluginEvents_FireStopFlyEventHandler FireStopFly;
+        public virtual extern event _DBraviNorPluginEvents_FirePauseFlyEventHandler FirePauseFly;
+        public virtual extern event _DBraviNorPluginEvents_MouseMoveEventHandler MouseMove;
+        public virtual extern event _DBraviNorPluginEvents_MouseDownEventHandler MouseDown;
+        public virtual extern event _DBraviNorPluginEvents_MouseUpEventHandler MouseUp;
+        public virtual extern event _DBraviNorPluginEvents_ClickEventHandler Click;
+        public virtual extern event _DBraviNorPluginEvents_DblClickEventHandler DblClick;
+        public virtual extern event _DBraviNorPluginEvents_KeyDownEventHandler KeyDown;
+        public virtual extern event _DBraviNorPluginEvents_KeyPressEventHandler KeyPress;
+        public virtual extern event _DBraviNorPluginEvents_KeyUpEventHandler KeyUp;
     }
 }

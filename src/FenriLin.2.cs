@@ -54,6 +54,14 @@ namespace FenriLin
     }
 
     /// <summary>
+    /// The name by which callers create and pass this object: new GSARoute() creates GSARouteClass.
+    /// </summary>
+    [ComImport, Guid("9C11ABFC-F047-4B4D-9928-B8FAB3DC7A64"), CoClass(typeof(GSARouteClass))]
+    public interface GSARoute : IGSARoute
+    {
+    }
+
+    /// <summary>
     /// A single route point; SetValue takes the same six values, in the same order, as
     /// IGSARoute.Add4.
     /// </summary>
@@ -64,6 +72,15 @@ namespace FenriLin
         void SetValue(double X, double Y, double Z, double Speed, double SpeedAcceleration, double RotateSpeed);
     }
 
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSARoutePoint() creates
+    /// GSARoutePointClass.
+    /// </summary>
+    [ComImport, Guid("CF906DCF-037B-4114-AD31-56A2033F3487"), CoClass(typeof(GSARoutePointClass))]
+    public interface GSARoutePoint : IGSARoutePoint
+    {
+    }
+
     [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("F1C98ACE-0020-4E20-BA5E-F995951ED5D5"), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IGSARulerArea
     {
@@ -72,6 +89,15 @@ namespace FenriLin
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(4)]
         double GetArea(int nType);
+    }
+
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSARulerArea() creates
+    /// GSARulerAreaClass.
+    /// </summary>
+    [ComImport, Guid("F1C98ACE-0020-4E20-BA5E-F995951ED5D5"), CoClass(typeof(GSARulerAreaClass))]
+    public interface GSARulerArea : IGSARulerArea
+    {
     }
 
     [ComImport, Guid("D88F6A90-2D45-4E8E-852A-09BA1B385014"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
@@ -107,6 +133,15 @@ namespace FenriLin
         double GetVertiLength();
     }
 
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSARulerDistance() creates
+    /// GSARulerDistanceClass.
+    /// </summary>
+    [ComImport, Guid("D88F6A90-2D45-4E8E-852A-09BA1B385014"), CoClass(typeof(GSARulerDistanceClass))]
+    public interface GSARulerDistance : IGSARulerDistance
+    {
+    }
+
     [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("D56E7D4B-F41A-4FBC-A394-5592A2D47E51"), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IGSARulerHeight
     {
@@ -115,6 +150,15 @@ namespace FenriLin
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(4)]
         double GetHeight(int nType);
+    }
+
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSARulerHeight() creates
+    /// GSARulerHeightClass.
+    /// </summary>
+    [ComImport, Guid("D56E7D4B-F41A-4FBC-A394-5592A2D47E51"), CoClass(typeof(GSARulerHeightClass))]
+    public interface GSARulerHeight : IGSARulerHeight
+    {
     }
 
     [ComImport, Guid("E62ED1D1-741A-4645-8C4E-B2DDB6AD01A3"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
@@ -135,6 +179,15 @@ namespace FenriLin
         void SetScale1(float X, float Y);
     }
 
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSAScaleParticleEffector()
+    /// creates GSAScaleParticleEffectorClass.
+    /// </summary>
+    [ComImport, Guid("E62ED1D1-741A-4645-8C4E-B2DDB6AD01A3"), CoClass(typeof(GSAScaleParticleEffectorClass))]
+    public interface GSAScaleParticleEffector : IGSAScaleParticleEffector
+    {
+    }
+
     [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("E310F77F-85C3-4BEA-8FF8-74AED17C3A4A"), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IGSASimpleLineStyle3D
     {
@@ -147,6 +200,15 @@ namespace FenriLin
         object Clone();
     }
 
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSASimpleLineStyle3D() creates
+    /// GSASimpleLineStyle3DClass.
+    /// </summary>
+    [ComImport, Guid("E310F77F-85C3-4BEA-8FF8-74AED17C3A4A"), CoClass(typeof(GSASimpleLineStyle3DClass))]
+    public interface GSASimpleLineStyle3D : IGSASimpleLineStyle3D
+    {
+    }
+
     [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("024A507D-D49B-4AA1-9A3A-1EAFD24EB9DE"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IGSASimplePointStyle3D
     {
@@ -155,12 +217,30 @@ namespace FenriLin
         object Clone();
     }
 
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSASimplePointStyle3D() creates
+    /// GSASimplePointStyle3DClass.
+    /// </summary>
+    [ComImport, Guid("024A507D-D49B-4AA1-9A3A-1EAFD24EB9DE"), CoClass(typeof(GSASimplePointStyle3DClass))]
+    public interface GSASimplePointStyle3D : IGSASimplePointStyle3D
+    {
+    }
+
     [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("AFA831F1-07F9-42C9-AE53-27AB5216B941"), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IGSASimplePolygonStyle3D
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         object Clone();
+    }
+
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSASimplePolygonStyle3D() creates
+    /// GSASimplePolygonStyle3DClass.
+    /// </summary>
+    [ComImport, Guid("AFA831F1-07F9-42C9-AE53-27AB5216B941"), CoClass(typeof(GSASimplePolygonStyle3DClass))]
+    public interface GSASimplePolygonStyle3D : IGSASimplePolygonStyle3D
+    {
     }
 
     /// <summary>
@@ -241,6 +321,15 @@ namespace FenriLin
         void SetPosition1(double X, double Y, double Z);
     }
 
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSASphereParticleEmitter()
+    /// creates GSASphereParticleEmitterClass.
+    /// </summary>
+    [ComImport, Guid("85DE490A-0BD7-4FB3-B831-F65CBBA65A75"), CoClass(typeof(GSASphereParticleEmitterClass))]
+    public interface GSASphereParticleEmitter : IGSASphereParticleEmitter
+    {
+    }
+
     [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("212FC112-BED2-4EDC-9E8D-0A73E2912FBE")]
     public interface IGSAStatusBar
     {
@@ -258,6 +347,15 @@ namespace FenriLin
         void SetProject([MarshalAs(UnmanagedType.BStr)] string strProj);
     }
 
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSAStatusBar() creates
+    /// GSAStatusBarClass.
+    /// </summary>
+    [ComImport, Guid("212FC112-BED2-4EDC-9E8D-0A73E2912FBE"), CoClass(typeof(GSAStatusBarClass))]
+    public interface GSAStatusBar : IGSAStatusBar
+    {
+    }
+
     [ComImport, Guid("FABE68ED-9BB0-48FE-B38F-667DA1154023"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IGSAStyle
     {
@@ -266,12 +364,29 @@ namespace FenriLin
         object Clone();
     }
 
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSAStyle() creates GSAStyleClass.
+    /// </summary>
+    [ComImport, Guid("FABE68ED-9BB0-48FE-B38F-667DA1154023"), CoClass(typeof(GSAStyleClass))]
+    public interface GSAStyle : IGSAStyle
+    {
+    }
+
     [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("F043FF85-8441-4F32-9B17-B4759BDF077A")]
     public interface IGSAStyle3D
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         object Clone();
+    }
+
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSAStyle3D() creates
+    /// GSAStyle3DClass.
+    /// </summary>
+    [ComImport, Guid("F043FF85-8441-4F32-9B17-B4759BDF077A"), CoClass(typeof(GSAStyle3DClass))]
+    public interface GSAStyle3D : IGSAStyle3D
+    {
     }
 
     [ComImport, Guid("26066B63-B5E9-4735-933F-B03D0F36FCF6"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
@@ -283,6 +398,15 @@ namespace FenriLin
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(10)]
         bool IsSameRef([MarshalAs(UnmanagedType.IDispatch)] object pVal);
+    }
+
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSATerrain() creates
+    /// GSATerrainClass.
+    /// </summary>
+    [ComImport, Guid("26066B63-B5E9-4735-933F-B03D0F36FCF6"), CoClass(typeof(GSATerrainClass))]
+    public interface GSATerrain : IGSATerrain
+    {
     }
 
     [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("DDC6E9F2-9142-4BCC-B44F-923419214C3C"), TypeLibType(TypeLibTypeFlags.FDispatchable)]
@@ -371,5 +495,14 @@ namespace FenriLin
             [MarshalAs(UnmanagedType.BStr)] string strNetPath,
             [MarshalAs(UnmanagedType.BStr)] string strLayerName,
             [MarshalAs(UnmanagedType.BStr)] string strUrlType);
+    }
+
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSATerrains() creates
+    /// GSATerrainsClass.
+    /// </summary>
+    [ComImport, Guid("DDC6E9F2-9142-4BCC-B44F-923419214C3C"), CoClass(typeof(GSATerrainsClass))]
+    public interface GSATerrains : IGSATerrains
+    {
     }
 }

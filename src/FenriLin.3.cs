@@ -72,6 +72,17 @@ namespace FenriLin
     }
 
     /// <summary>
+    /// The name by which callers create and pass this object: new GSAViewEnvelopeAnalysis() creates
+    /// GSAViewEnvelopeAnalysisClass.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("0807BC41-AD0B-477B-8125-1D9B98289EA0")]
+    [System.Runtime.InteropServices.CoClass(typeof(GSAViewEnvelopeAnalysisClass))]
+    public interface GSAViewEnvelopeAnalysis : IGSAViewEnvelopeAnalysis
+    {
+    }
+
+    /// <summary>
     /// Same shape and DispIds 1 to 7 as the envelope interface, but with its own GUID, so the two
     /// cannot be cast to each other even though their members match. Any change to one interface
     /// has to be checked against the viewshed server's type library separately rather than copied
@@ -140,6 +151,17 @@ namespace FenriLin
     }
 
     /// <summary>
+    /// The name by which callers create and pass this object: new GSAViewshedAnalysis() creates
+    /// GSAViewshedAnalysisClass.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("895F5A27-E54C-40EA-8F75-977CFDF2EBE7")]
+    [System.Runtime.InteropServices.CoClass(typeof(GSAViewshedAnalysisClass))]
+    public interface GSAViewshedAnalysis : IGSAViewshedAnalysis
+    {
+    }
+
+    /// <summary>
     /// COM dispatch interface over the viewer's vendor list. Calls go through IDispatch by DispId,
     /// so the ids 5 and 6 must match the server's type library; renumbering them to 1 and 2 to look
     /// tidy would call different members. Both methods take an index, and the shown code does no
@@ -166,5 +188,16 @@ namespace FenriLin
         [System.Runtime.InteropServices.DispId(6)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
         double GetVenderSize(int nIndex);
+    }
+
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSAVenderInfo() creates
+    /// GSAVenderInfoClass.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("D66ABEE2-2641-4150-88F8-7ACF8D952CF8")]
+    [System.Runtime.InteropServices.CoClass(typeof(GSAVenderInfoClass))]
+    public interface GSAVenderInfo : IGSAVenderInfo
+    {
     }
 }

@@ -32,6 +32,16 @@ namespace FenriLin
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		void Copy([MarshalAs(UnmanagedType.Interface)] GSAParticleEffector pParticleEffector);
 	}
+	/// <summary>
+	/// The name by which callers create and pass this object: new GSACentripParticleEffector()
+	/// creates GSACentripParticleEffectorClass.
+	/// </summary>
+	[ComImport]
+	[Guid("94E0CCD0-436B-4CC1-9BF4-9A29C3B821C6")]
+	[CoClass(typeof(GSACentripParticleEffectorClass))]
+	public interface GSACentripParticleEffector : IGSACentripParticleEffector
+	{
+	}
 	[ComImport]
 	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
 	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
@@ -55,6 +65,16 @@ namespace FenriLin
 		[DispId(11)]
 		void SetColorChanged1(float R, float G, float B, float A);
 	}
+	/// <summary>
+	/// The name by which callers create and pass this object: new GSAColorParticleEffector()
+	/// creates GSAColorParticleEffectorClass.
+	/// </summary>
+	[ComImport]
+	[Guid("36A59B1C-7398-493B-B729-0D94D3CE84D3")]
+	[CoClass(typeof(GSAColorParticleEffectorClass))]
+	public interface GSAColorParticleEffector : IGSAColorParticleEffector
+	{
+	}
 	[ComImport]
 	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
 	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
@@ -68,6 +88,16 @@ namespace FenriLin
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[DispId(5)]
 		void SetValue(byte R, byte G, byte B, byte A);
+	}
+	/// <summary>
+	/// The name by which callers create and pass this object: new GSAColorRGBA() creates
+	/// GSAColorRGBAClass.
+	/// </summary>
+	[ComImport]
+	[Guid("89B14BA5-FB00-43E8-A4F2-09AD881E0AE0")]
+	[CoClass(typeof(GSAColorRGBAClass))]
+	public interface GSAColorRGBA : IGSAColorRGBA
+	{
 	}
 	[ComImport]
 	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
@@ -226,6 +256,16 @@ namespace FenriLin
 		GSADataSource OpenOracleDataSource([MarshalAs(UnmanagedType.BStr)] string strServer, [MarshalAs(UnmanagedType.BStr)] string strPort, [MarshalAs(UnmanagedType.BStr)] string strDataBase, [MarshalAs(UnmanagedType.BStr)] string strUser, [MarshalAs(UnmanagedType.BStr)] string strPassword);
 	}
 	/// <summary>
+	/// The name by which callers create and pass this object: new GSADataManager() creates
+	/// GSADataManagerClass.
+	/// </summary>
+	[ComImport]
+	[Guid("BDBE36C2-AA38-43E7-A6F0-5EB0BE5FA595")]
+	[CoClass(typeof(GSADataManagerClass))]
+	public interface GSADataManager : IGSADataManager
+	{
+	}
+	/// <summary>
 	/// Collection of datasets inside one data source. It follows the same DispId 0 indexer pattern
 	/// as IGSADataManager.
 	/// </summary>
@@ -311,5 +351,15 @@ namespace FenriLin
 		[DispId(21)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		GSADataset GetDatasetByCaption([MarshalAs(UnmanagedType.BStr)] string strCaption);
+	}
+	/// <summary>
+	/// The name by which callers create and pass this object: new GSADataSource() creates
+	/// GSADataSourceClass.
+	/// </summary>
+	[ComImport]
+	[Guid("E622ADEA-7131-4D9C-8E9D-035359408430")]
+	[CoClass(typeof(GSADataSourceClass))]
+	public interface GSADataSource : IGSADataSource
+	{
 	}
 }

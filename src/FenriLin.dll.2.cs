@@ -102,6 +102,15 @@ namespace FenriLin
     }
 
     /// <summary>
+    /// The name by which callers create and pass this object: new GSAGeoPolyline3D() creates
+    /// GSAGeoPolyline3DClass.
+    /// </summary>
+    [ComImport, Guid("D5C2DD32-F762-4907-8F46-3E21C8127C0E"), CoClass(typeof(GSAGeoPolyline3DClass))]
+    public interface GSAGeoPolyline3D : IGSAGeoPolyline3D
+    {
+    }
+
+    /// <summary>
     /// This interface shares DispIds 0x10 to 0x1f with the polyline interface. From 0x20 on the
     /// same DispId means a different member here, for example 0x20 is ConvertToGeoWater and not
     /// Reverse.
@@ -160,6 +169,15 @@ namespace FenriLin
     }
 
     /// <summary>
+    /// The name by which callers create and pass this object: new GSAGeoRegularPolygon() creates
+    /// GSAGeoRegularPolygonClass.
+    /// </summary>
+    [ComImport, Guid("C71D7E86-FFCA-4D2C-83F6-73CC61BD5258"), CoClass(typeof(GSAGeoRegularPolygonClass))]
+    public interface GSAGeoRegularPolygon : IGSAGeoRegularPolygon
+    {
+    }
+
+    /// <summary>
     /// A spark has no point parts, so this interface has no DispId 0 indexer. Its own members start
     /// at 0x2a.
     /// </summary>
@@ -197,6 +215,15 @@ namespace FenriLin
         void SetScale1([In] double X, [In] double Y, [In] double Z);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x2d)]
         void SetRotation1([In] double X, [In] double Y, [In] double Z);
+    }
+
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSAGeoSpark() creates
+    /// GSAGeoSparkClass.
+    /// </summary>
+    [ComImport, Guid("5AA52369-08E2-4CDE-A070-D7E4163B1299"), CoClass(typeof(GSAGeoSparkClass))]
+    public interface GSAGeoSpark : IGSAGeoSpark
+    {
     }
 
     /// <summary>
@@ -249,6 +276,15 @@ namespace FenriLin
     }
 
     /// <summary>
+    /// The name by which callers create and pass this object: new GSAGeoWater() creates
+    /// GSAGeoWaterClass.
+    /// </summary>
+    [ComImport, Guid("23D0C5C3-F2C1-4FDF-9A47-2002A1D89F88"), CoClass(typeof(GSAGeoWaterClass))]
+    public interface GSAGeoWater : IGSAGeoWater
+    {
+    }
+
+    /// <summary>
     /// Base set of operations shared by all geometry objects. The more specific interfaces here
     /// repeat these DispIds, so a geometry can be driven through this interface whatever its kind.
     /// </summary>
@@ -277,6 +313,15 @@ namespace FenriLin
     }
 
     /// <summary>
+    /// The name by which callers create and pass this object: new GSAGeometry() creates
+    /// GSAGeometryClass.
+    /// </summary>
+    [ComImport, Guid("63D05B98-EE73-44FD-B6F3-A77AEB94126A"), CoClass(typeof(GSAGeometryClass))]
+    public interface GSAGeometry : IGSAGeometry
+    {
+    }
+
+    /// <summary>
     /// Only Clone is exposed, at DispId 1, not at the 0x18 used by the geometry interfaces. The
     /// DispIds are not interchangeable between this interface and IGSAGeometry.
     /// </summary>
@@ -289,5 +334,14 @@ namespace FenriLin
         [DispId(1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         object Clone();
+    }
+
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSAGeometryPointStyle3D() creates
+    /// GSAGeometryPointStyle3DClass.
+    /// </summary>
+    [ComImport, Guid("0738B8B6-08FA-4887-821F-6BE4D018B3E4"), CoClass(typeof(GSAGeometryPointStyle3DClass))]
+    public interface GSAGeometryPointStyle3D : IGSAGeometryPointStyle3D
+    {
     }
 }

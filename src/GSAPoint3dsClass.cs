@@ -16,19 +16,14 @@ namespace FenriLin
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1)]
         public virtual extern void RemoveAll();
         /// <summary>
-        /// DispId 0 is the COM default member, which makes this indexer the collection's Item;
-        /// IndexerName keeps the metadata name _Item.
+        /// DispId 0 is the COM default member, so get__Item and set__Item together are the
+        /// collection's Item, declared as methods like the interface's.
         /// </summary>
-        [DispId(0), IndexerName("_Item")]
-        public virtual extern GSAPoint3d this[[In, MarshalAs(UnmanagedType.I4)] int index]
-        {
-            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0)]
-            [return: MarshalAs(UnmanagedType.Interface)]
-            get;
-            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0)]
-            [param: In, MarshalAs(UnmanagedType.Interface)]
-            set;
-        }
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0), SpecialName]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern GSAPoint3d get__Item([In, MarshalAs(UnmanagedType.I4)] int index);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0), SpecialName]
+        public virtual extern void set__Item([In, MarshalAs(UnmanagedType.I4)] int index, [In, MarshalAs(UnmanagedType.Interface)] GSAPoint3d p1);
         /// <summary>
         /// Remove, InsertAt and Exchange return a bool status and do not throw when an index is
         /// bad.

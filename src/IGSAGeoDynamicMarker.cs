@@ -41,4 +41,15 @@ namespace FenriLin
         [DispId(30)]
         void SetPos(double X, double Y, double Z);
     }
+
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSAGeoDynamicMarker() creates
+    /// GSAGeoDynamicMarkerClass.
+    /// </summary>
+    [ComImport]
+    [Guid("EAB636C2-1666-494C-9565-4D29816947DF")]
+    [CoClass(typeof(GSAGeoDynamicMarkerClass))]
+    public interface GSAGeoDynamicMarker : IGSAGeoDynamicMarker
+    {
+    }
 }

@@ -40,4 +40,15 @@ namespace FenriLin
         [DispId(30)]
         void SetPos(double X, double Y, double Z);
     }
+
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSAGeoDynamicPoint3D() creates
+    /// GSAGeoDynamicPoint3DClass.
+    /// </summary>
+    [ComImport]
+    [Guid("7FCCDFEA-6BB6-4CA0-95BE-F249868F3A2D")]
+    [CoClass(typeof(GSAGeoDynamicPoint3DClass))]
+    public interface GSAGeoDynamicPoint3D : IGSAGeoDynamicPoint3D
+    {
+    }
 }

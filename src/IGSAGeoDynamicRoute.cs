@@ -35,4 +35,15 @@ namespace FenriLin
         [DispId(0x18)]
         object Clone();
     }
+
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSAGeoDynamicRoute() creates
+    /// GSAGeoDynamicRouteClass.
+    /// </summary>
+    [ComImport]
+    [Guid("FCCFB215-54A9-4975-BB70-6F1AA6953B6C")]
+    [CoClass(typeof(GSAGeoDynamicRouteClass))]
+    public interface GSAGeoDynamicRoute : IGSAGeoDynamicRoute
+    {
+    }
 }

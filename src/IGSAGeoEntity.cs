@@ -47,4 +47,15 @@ namespace FenriLin
         [DispId(0x2d)]
         void SetRotation1(double X, double Y, double Z);
     }
+
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSAGeoEntity() creates
+    /// GSAGeoEntityClass.
+    /// </summary>
+    [ComImport]
+    [Guid("16D82FCA-FD80-4F03-8A37-B34AD035267F")]
+    [CoClass(typeof(GSAGeoEntityClass))]
+    public interface GSAGeoEntity : IGSAGeoEntity
+    {
+    }
 }

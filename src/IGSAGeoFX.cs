@@ -47,4 +47,14 @@ namespace FenriLin
         [DispId(0x2d)]
         void SetRotation1(double X, double Y, double Z);
     }
+
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSAGeoFX() creates GSAGeoFXClass.
+    /// </summary>
+    [ComImport]
+    [Guid("8C4B330B-A7B3-48CC-9042-E26598993DE8")]
+    [CoClass(typeof(GSAGeoFXClass))]
+    public interface GSAGeoFX : IGSAGeoFX
+    {
+    }
 }

@@ -46,4 +46,15 @@ namespace FenriLin
         [DispId(0x2d)]
         void SetRotation1(double X, double Y, double Z);
     }
+
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSAGeoFountain() creates
+    /// GSAGeoFountainClass.
+    /// </summary>
+    [ComImport]
+    [Guid("6A4486EE-FCD5-437D-B7D6-1D0DE02EEB88")]
+    [CoClass(typeof(GSAGeoFountainClass))]
+    public interface GSAGeoFountain : IGSAGeoFountain
+    {
+    }
 }

@@ -35,4 +35,15 @@ namespace FenriLin
         [DispId(0x18)]
         object Clone();
     }
+
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSAGeoGroundOverlay() creates
+    /// GSAGeoGroundOverlayClass.
+    /// </summary>
+    [ComImport]
+    [Guid("F05F4750-07A4-4D2B-8D88-55729CB12370")]
+    [CoClass(typeof(GSAGeoGroundOverlayClass))]
+    public interface GSAGeoGroundOverlay : IGSAGeoGroundOverlay
+    {
+    }
 }

@@ -40,4 +40,15 @@ namespace FenriLin
         [DispId(30)]
         void SetPos(double X, double Y, double Z);
     }
+
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSAGeoMarker() creates
+    /// GSAGeoMarkerClass.
+    /// </summary>
+    [ComImport]
+    [Guid("D9DCA3C2-2344-48CD-B3DC-BBB69A8F1E3C")]
+    [CoClass(typeof(GSAGeoMarkerClass))]
+    public interface GSAGeoMarker : IGSAGeoMarker
+    {
+    }
 }

@@ -147,4 +147,13 @@ namespace FenriLin
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x30)]
         int GenerateValves3([MarshalAs(UnmanagedType.Interface), In] GSADataset pPointDataset, bool bCompareDist, double dXYTolerance, double dZTolerance, bool bIgnoreZ, bool bMatchNearestNode, double dNearestDistLimit);
     }
+
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSANetworkDataset() creates
+    /// GSANetworkDatasetClass.
+    /// </summary>
+    [ComImport, Guid("677200BB-2D6D-4207-B13F-497504403BE5"), CoClass(typeof(GSANetworkDatasetClass))]
+    public interface GSANetworkDataset : IGSANetworkDataset
+    {
+    }
 }

@@ -40,4 +40,12 @@ namespace FenriLin
         [DispId(9), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void UpdateRotorWash([In, MarshalAs(UnmanagedType.BStr)] string strName, [In, MarshalAs(UnmanagedType.Interface)] GSAPoint3d pos, double dVelocity);
     }
+
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSAOcean() creates GSAOceanClass.
+    /// </summary>
+    [ComImport, Guid("FE6318F2-8BD2-4444-974B-9571C34AF5AB"), CoClass(typeof(GSAOceanClass))]
+    public interface GSAOcean : IGSAOcean
+    {
+    }
 }

@@ -17,4 +17,13 @@ namespace FenriLin
         [DispId(8), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void Copy([MarshalAs(UnmanagedType.Interface), In] GSAParticleEffector pParticleEffector);
     }
+
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSAParticleEffector() creates
+    /// GSAParticleEffectorClass.
+    /// </summary>
+    [ComImport, Guid("663A1535-B1E2-4321-A163-E9181BED10C9"), CoClass(typeof(GSAParticleEffectorClass))]
+    public interface GSAParticleEffector : IGSAParticleEffector
+    {
+    }
 }

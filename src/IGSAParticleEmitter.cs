@@ -67,4 +67,13 @@ namespace FenriLin
         [DispId(0x33), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void Copy([In, MarshalAs(UnmanagedType.Interface)] GSAParticleEmitter particleEmitter);
     }
+
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSAParticleEmitter() creates
+    /// GSAParticleEmitterClass.
+    /// </summary>
+    [ComImport, Guid("59CE97DF-A56B-401F-A1D6-C9B408EDFDEF"), CoClass(typeof(GSAParticleEmitterClass))]
+    public interface GSAParticleEmitter : IGSAParticleEmitter
+    {
+    }
 }

@@ -17,4 +17,13 @@ namespace FenriLin
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(8)]
         void Copy([In, MarshalAs(UnmanagedType.Interface)] GSAParticleEffector pParticleEffector);
     }
+
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSAPathParticleEffector() creates
+    /// GSAPathParticleEffectorClass.
+    /// </summary>
+    [ComImport, Guid("64678BC2-A01A-4E04-B453-71895D306F68"), CoClass(typeof(GSAPathParticleEffectorClass))]
+    public interface GSAPathParticleEffector : IGSAPathParticleEffector
+    {
+    }
 }

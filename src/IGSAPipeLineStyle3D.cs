@@ -14,4 +14,13 @@ namespace FenriLin
         [return: MarshalAs(UnmanagedType.IDispatch)]
         object Clone();
     }
+
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSAPipeLineStyle3D() creates
+    /// GSAPipeLineStyle3DClass.
+    /// </summary>
+    [ComImport, Guid("052C1CAA-24B4-4E58-B485-F5F8306F3D19"), CoClass(typeof(GSAPipeLineStyle3DClass))]
+    public interface GSAPipeLineStyle3D : IGSAPipeLineStyle3D
+    {
+    }
 }

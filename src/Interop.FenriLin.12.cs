@@ -55,6 +55,15 @@ namespace FenriLin
         [DispId(11), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         bool IsTwoGeoPolylineIntersect2D([MarshalAs(UnmanagedType.Interface)] GSAGeoPolyline3D geoPolyline1, [MarshalAs(UnmanagedType.Interface)] GSAGeoPolyline3D geoPolyline2);
     }
+
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSA3DAnalysis() creates
+    /// GSA3DAnalysisClass.
+    /// </summary>
+    [ComImport, Guid("CBC3B60B-FC07-4493-A53A-A284386F97D6"), CoClass(typeof(GSA3DAnalysisClass))]
+    public interface GSA3DAnalysis : IGSA3DAnalysis
+    {
+    }
 }
 
 namespace FenriLin
@@ -79,6 +88,15 @@ namespace FenriLin
         [DispId(0x19), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         GSAArrowStyle Clone();
+    }
+
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSAArrowStyle() creates
+    /// GSAArrowStyleClass.
+    /// </summary>
+    [ComImport, Guid("50C0C5C4-12DC-496C-BC43-529431909C9D"), CoClass(typeof(GSAArrowStyleClass))]
+    public interface GSAArrowStyle : IGSAArrowStyle
+    {
     }
 }
 
@@ -124,6 +142,15 @@ namespace FenriLin
         [DispId(0x13), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void SetShadow(int nOffsetX, int nOffsetY, byte nDarkenPercent, bool bGradient, int nDepthX, int nDepthY);
     }
+
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSABalloon() creates
+    /// GSABalloonClass.
+    /// </summary>
+    [ComImport, Guid("A8398618-2704-4382-BB4A-C742963200F7"), CoClass(typeof(GSABalloonClass))]
+    public interface GSABalloon : IGSABalloon
+    {
+    }
 }
 
 namespace FenriLin
@@ -168,6 +195,15 @@ namespace FenriLin
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x13)]
         void SetShadow(int nOffsetX, int nOffsetY, byte nDarkenPercent, bool bGradient, int nDepthX, int nDepthY);
     }
+
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSABalloonEx() creates
+    /// GSABalloonExClass.
+    /// </summary>
+    [ComImport, Guid("63B72821-21A7-4CB4-AFCA-5A98DAF9D21A"), CoClass(typeof(GSABalloonExClass))]
+    public interface GSABalloonEx : IGSABalloonEx
+    {
+    }
 }
 
 namespace FenriLin
@@ -188,6 +224,15 @@ namespace FenriLin
         [DispId(8), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string ToTextParam();
+    }
+
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSABalloonParam() creates
+    /// GSABalloonParamClass.
+    /// </summary>
+    [ComImport, Guid("DA93EBA5-3F9B-40C0-AB6D-4A2FB52DF69B"), CoClass(typeof(GSABalloonParamClass))]
+    public interface GSABalloonParam : IGSABalloonParam
+    {
     }
 }
 
@@ -240,5 +285,14 @@ namespace FenriLin
         void Copy([MarshalAs(UnmanagedType.Interface)] GSAParticleEmitter particleEmitter);
         [DispId(0x35), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void SetPosition1(double X, double Y, double Z);
+    }
+
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSABoxParticleEmitter() creates
+    /// GSABoxParticleEmitterClass.
+    /// </summary>
+    [ComImport, Guid("EB767EB7-B0D8-4D75-B2AF-CCE3C52E74BF"), CoClass(typeof(GSABoxParticleEmitterClass))]
+    public interface GSABoxParticleEmitter : IGSABoxParticleEmitter
+    {
     }
 }

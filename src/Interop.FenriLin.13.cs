@@ -73,6 +73,15 @@ namespace FenriLin
     }
 
     /// <summary>
+    /// The name by which callers create and pass this object: new GSAGeoModel() creates
+    /// GSAGeoModelClass.
+    /// </summary>
+    [ComImport, Guid("8308DBBB-A6C2-404D-A201-5F199AEF00FE"), CoClass(typeof(GSAGeoModelClass))]
+    public interface GSAGeoModel : IGSAGeoModel
+    {
+    }
+
+    /// <summary>
     /// This interface declares only the shared transform, playback and Clone members, and the
     /// shared members keep the same DispIds as on the other object interfaces. Members added here
     /// must not reuse DispIds 0x10 to 0x18.
@@ -99,6 +108,15 @@ namespace FenriLin
         [return: MarshalAs(UnmanagedType.IDispatch)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x18)]
         object Clone();
+    }
+
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSAGeoMultiGeometry() creates
+    /// GSAGeoMultiGeometryClass.
+    /// </summary>
+    [ComImport, Guid("924EF392-27E8-47BC-A509-436B3591A411"), CoClass(typeof(GSAGeoMultiGeometryClass))]
+    public interface GSAGeoMultiGeometry : IGSAGeoMultiGeometry
+    {
     }
 
     [ComImport, InterfaceType((short) 2), TypeLibType((short) 0x1000), Guid("2F29275D-C234-4C52-AF49-58304F1C4339")]
@@ -166,6 +184,15 @@ namespace FenriLin
         int GetEmitterCount();
     }
 
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSAGeoParticle() creates
+    /// GSAGeoParticleClass.
+    /// </summary>
+    [ComImport, Guid("2F29275D-C234-4C52-AF49-58304F1C4339"), CoClass(typeof(GSAGeoParticleClass))]
+    public interface GSAGeoParticle : IGSAGeoParticle
+    {
+    }
+
     [Guid("B4C9CD9E-2E7F-4CAD-936E-C82BD03662B4"), InterfaceType((short) 2), TypeLibType((short) 0x1000), ComImport]
     public interface IGSAGeoPit
     {
@@ -188,6 +215,15 @@ namespace FenriLin
         [return: MarshalAs(UnmanagedType.IDispatch)]
         [DispId(0x18), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         object Clone();
+    }
+
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSAGeoPit() creates
+    /// GSAGeoPitClass.
+    /// </summary>
+    [ComImport, Guid("B4C9CD9E-2E7F-4CAD-936E-C82BD03662B4"), CoClass(typeof(GSAGeoPitClass))]
+    public interface GSAGeoPit : IGSAGeoPit
+    {
     }
 
     [InterfaceType((short) 2), ComImport, TypeLibType((short) 0x1000), Guid("461AF81E-7E58-40F9-B6B3-86E535F42479")]
@@ -218,6 +254,15 @@ namespace FenriLin
         /// </summary>
         [DispId(30), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void SetPos([In] double X, [In] double Y, [In] double Z);
+    }
+
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSAGeoPoint3D() creates
+    /// GSAGeoPoint3DClass.
+    /// </summary>
+    [ComImport, Guid("461AF81E-7E58-40F9-B6B3-86E535F42479"), CoClass(typeof(GSAGeoPoint3DClass))]
+    public interface GSAGeoPoint3D : IGSAGeoPoint3D
+    {
     }
 
     [Guid("CEB9EA77-20DA-4AAA-89C6-99CD35F3535B"), ComImport, InterfaceType((short) 2), TypeLibType((short) 0x1000)]
@@ -295,5 +340,14 @@ namespace FenriLin
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x22)]
         void SetAltitude([In] double dAltitude);
+    }
+
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSAGeoPolygon3D() creates
+    /// GSAGeoPolygon3DClass.
+    /// </summary>
+    [ComImport, Guid("CEB9EA77-20DA-4AAA-89C6-99CD35F3535B"), CoClass(typeof(GSAGeoPolygon3DClass))]
+    public interface GSAGeoPolygon3D : IGSAGeoPolygon3D
+    {
     }
 }

@@ -258,6 +258,14 @@ namespace FenriLin
     }
 
     /// <summary>
+    /// The name by which callers create and pass this object: new GSAGlobe() creates GSAGlobeClass.
+    /// </summary>
+    [ComImport, Guid("264C7505-E16C-4A76-890C-E09C8BCEF125"), CoClass(typeof(GSAGlobeClass))]
+    public interface GSAGlobe : IGSAGlobe
+    {
+    }
+
+    /// <summary>
     /// A separate dispatch interface for HUD buttons. Its DispIds form their own numbering space
     /// and do not collide with IGSAGlobe.
     /// </summary>
@@ -290,5 +298,14 @@ namespace FenriLin
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x17)]
         void SetImage2([In, MarshalAs(UnmanagedType.BStr)] string strNormalImage, [In, MarshalAs(UnmanagedType.BStr)] string strImageMouseOn, [In, MarshalAs(UnmanagedType.BStr)] string strImageMouseDown, [In, MarshalAs(UnmanagedType.BStr)] string strImageFadeOut);
+    }
+
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSAHudButton() creates
+    /// GSAHudButtonClass.
+    /// </summary>
+    [ComImport, Guid("9DD8ADBE-3AD6-4C3F-9B83-A6C63097B1C8"), CoClass(typeof(GSAHudButtonClass))]
+    public interface GSAHudButton : IGSAHudButton
+    {
     }
 }

@@ -39,6 +39,17 @@ namespace FenriLin
         [return: MarshalAs(UnmanagedType.IDispatch)]
         object Clone();
     }
+
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSAHudControl() creates
+    /// GSAHudControlClass.
+    /// </summary>
+    [ComImport]
+    [Guid("3F69E35D-A706-44CF-8846-0803AF983D1A")]
+    [CoClass(typeof(GSAHudControlClass))]
+    public interface GSAHudControl : IGSAHudControl
+    {
+    }
     
     /// <summary>
     /// The panel repeats the control members under the same DispIds 0x0F to 0x11. Those values must
@@ -78,6 +89,17 @@ namespace FenriLin
         [return: MarshalAs(UnmanagedType.Interface)]
         GSAHudControl GetControlByName([MarshalAs(UnmanagedType.BStr)] string strName);
     }
+
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSAHudPanel() creates
+    /// GSAHudPanelClass.
+    /// </summary>
+    [ComImport]
+    [Guid("E9A000D4-D22B-4D7F-B5DE-CD07AC9623B5")]
+    [CoClass(typeof(GSAHudPanelClass))]
+    public interface GSAHudPanel : IGSAHudPanel
+    {
+    }
     
     /// <summary>
     /// The slider bar shares DispIds 0x0F to 0x11 with the other HUD types. Adding a member here
@@ -104,6 +126,17 @@ namespace FenriLin
         [return: MarshalAs(UnmanagedType.IDispatch)]
         object Clone();
     }
+
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSAHudSliderBar() creates
+    /// GSAHudSliderBarClass.
+    /// </summary>
+    [ComImport]
+    [Guid("E83C2065-0D0D-4C6D-9279-FD26679DC93C")]
+    [CoClass(typeof(GSAHudSliderBarClass))]
+    public interface GSAHudSliderBar : IGSAHudSliderBar
+    {
+    }
     
     /// <summary>
     /// The style interfaces put Clone at DispId 1, while the HUD types put it at 0x11. Each
@@ -121,6 +154,17 @@ namespace FenriLin
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         object Clone();
+    }
+
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSAIconPointStyle3D() creates
+    /// GSAIconPointStyle3DClass.
+    /// </summary>
+    [ComImport]
+    [Guid("A71121AA-F3BA-48CF-8FEF-0AABF0185D2A")]
+    [CoClass(typeof(GSAIconPointStyle3DClass))]
+    public interface GSAIconPointStyle3D : IGSAIconPointStyle3D
+    {
     }
     
     /// <summary>
@@ -156,6 +200,17 @@ namespace FenriLin
         [DispId(0x0000000A)]
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void SetIncreasePerSecond1(System.Single X, System.Single Y);
+    }
+
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSAIncreaseSizeParticleEffector()
+    /// creates GSAIncreaseSizeParticleEffectorClass.
+    /// </summary>
+    [ComImport]
+    [Guid("6562CB71-541A-4C14-BF56-A6EB80053F26")]
+    [CoClass(typeof(GSAIncreaseSizeParticleEffectorClass))]
+    public interface GSAIncreaseSizeParticleEffector : IGSAIncreaseSizeParticleEffector
+    {
     }
 
     [ComImportAttribute()]
@@ -204,6 +259,17 @@ namespace FenriLin
         [DispId(0x00000006)]
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         bool InsertAt(int index, int newItem);
+    }
+
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSAIntArray() creates
+    /// GSAIntArrayClass.
+    /// </summary>
+    [ComImport]
+    [Guid("D6C158D3-C5D7-4DDE-B98D-6D738D61A926")]
+    [CoClass(typeof(GSAIntArrayClass))]
+    public interface GSAIntArray : IGSAIntArray
+    {
     }
     
     [ComImportAttribute()]
@@ -313,6 +379,16 @@ namespace FenriLin
         [DispId(0x00000024)]
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void AddMarker([MarshalAs(UnmanagedType.BStr)] string strName, [MarshalAs(UnmanagedType.BStr)] string strText, [MarshalAs(UnmanagedType.BStr)] string strDescription, [MarshalAs(UnmanagedType.BStr)] string strIconPath, [MarshalAs(UnmanagedType.BStr)] string strTextColor, [MarshalAs(UnmanagedType.BStr)] string strIconColor, double dIconScale, double dTextScale, double dIconRot, double posX, double posY, double posZ, int altMode);
+    }
+
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSALayer() creates GSALayerClass.
+    /// </summary>
+    [ComImport]
+    [Guid("1E3E0D51-A300-4DDF-A5B3-2C7FA83E6503")]
+    [CoClass(typeof(GSALayerClass))]
+    public interface GSALayer : IGSALayer
+    {
     }
     
     [ComImportAttribute()]
@@ -435,6 +511,17 @@ namespace FenriLin
         [return: MarshalAs(UnmanagedType.Interface)]
         GSALayer AddTileLayer(int nGridType, int nSampleSize, int nLevelBegin, int nLevelEnd, double dWest, double dEast, double dSouth, double dNorth, [MarshalAs(UnmanagedType.BStr)] string strTileFileExt, [MarshalAs(UnmanagedType.BStr)] string strNetPath, [MarshalAs(UnmanagedType.BStr)] string strLayerName, [MarshalAs(UnmanagedType.BStr)] string strUrlType);
     }
+
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSALayers() creates
+    /// GSALayersClass.
+    /// </summary>
+    [ComImport]
+    [Guid("83FB2C0B-0F16-4CC4-855B-0B0266991C6E")]
+    [CoClass(typeof(GSALayersClass))]
+    public interface GSALayers : IGSALayers
+    {
+    }
     
     [ComImportAttribute()]
     [GuidAttribute("558DFF11-1508-46C3-81F8-4BDA0D82CA68")]
@@ -448,6 +535,17 @@ namespace FenriLin
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         object Clone();
+    }
+
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSALineStyle3D() creates
+    /// GSALineStyle3DClass.
+    /// </summary>
+    [ComImport]
+    [Guid("558DFF11-1508-46C3-81F8-4BDA0D82CA68")]
+    [CoClass(typeof(GSALineStyle3DClass))]
+    public interface GSALineStyle3D : IGSALineStyle3D
+    {
     }
     
     [ComImportAttribute()]
@@ -463,6 +561,17 @@ namespace FenriLin
         [return: MarshalAs(UnmanagedType.IDispatch)]
         object Clone();
     }
+
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSAMarkerStyle3D() creates
+    /// GSAMarkerStyle3DClass.
+    /// </summary>
+    [ComImport]
+    [Guid("81E68A50-8F38-4EC4-9278-24EAA2587B3E")]
+    [CoClass(typeof(GSAMarkerStyle3DClass))]
+    public interface GSAMarkerStyle3D : IGSAMarkerStyle3D
+    {
+    }
     
     [ComImportAttribute()]
     [GuidAttribute("B8C6ED82-C7EB-4C44-B828-1471161A40FB")]
@@ -476,6 +585,17 @@ namespace FenriLin
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         object Clone();
+    }
+
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSAModelPointStyle3D() creates
+    /// GSAModelPointStyle3DClass.
+    /// </summary>
+    [ComImport]
+    [Guid("B8C6ED82-C7EB-4C44-B828-1471161A40FB")]
+    [CoClass(typeof(GSAModelPointStyle3DClass))]
+    public interface GSAModelPointStyle3D : IGSAModelPointStyle3D
+    {
     }
     
     [ComImportAttribute()]
@@ -506,5 +626,16 @@ namespace FenriLin
         [DispId(0x0000000E)]
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void SetAcceleration2(System.Single fStartVal, System.Single fEndVal);
+    }
+
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSAMoveParticleEffector() creates
+    /// GSAMoveParticleEffectorClass.
+    /// </summary>
+    [ComImport]
+    [Guid("30CB1443-C6E3-4DF3-9DA7-99869F83F1EA")]
+    [CoClass(typeof(GSAMoveParticleEffectorClass))]
+    public interface GSAMoveParticleEffector : IGSAMoveParticleEffector
+    {
     }
 }

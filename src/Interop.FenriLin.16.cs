@@ -70,6 +70,17 @@ namespace FenriLin
     }
 
     /// <summary>
+    /// The name by which callers create and pass this object: new GSAPoint3ds() creates
+    /// GSAPoint3dsClass.
+    /// </summary>
+    [ComImport()]
+    [Guid("D18159F0-5195-428D-9A7E-D56A17AC923B")]
+    [CoClass(typeof(GSAPoint3dsClass))]
+    public interface GSAPoint3ds : IGSAPoint3ds
+    {
+    }
+
+    /// <summary>
     /// The point, rect and ring emitters declare identical members with identical DispIds 35 to 53.
     /// That lets plugin code treat them alike by DispId, so any change to one list must be made to
     /// all three.
@@ -166,6 +177,17 @@ namespace FenriLin
     }
 
     /// <summary>
+    /// The name by which callers create and pass this object: new GSAPointParticleEmitter() creates
+    /// GSAPointParticleEmitterClass.
+    /// </summary>
+    [ComImport()]
+    [Guid("0210AE7E-3E70-4E77-AED7-5E800BBCE077")]
+    [CoClass(typeof(GSAPointParticleEmitterClass))]
+    public interface GSAPointParticleEmitter : IGSAPointParticleEmitter
+    {
+    }
+
+    /// <summary>
     /// The point and polygon styles expose only Clone here, and it returns a bare IDispatch object.
     /// Callers must cast it to the style type they expect.
     /// </summary>
@@ -181,6 +203,17 @@ namespace FenriLin
         object Clone();
     }
 
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSAPointStyle3D() creates
+    /// GSAPointStyle3DClass.
+    /// </summary>
+    [ComImport()]
+    [Guid("E7C42AFD-4D71-4770-BD23-97E23FD940DF")]
+    [CoClass(typeof(GSAPointStyle3DClass))]
+    public interface GSAPointStyle3D : IGSAPointStyle3D
+    {
+    }
+
     [ComImport()]
     [Guid("5E62230D-F0D4-48A8-B4A7-4A0CD9370BB1")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
@@ -191,6 +224,17 @@ namespace FenriLin
         [DispId(1)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         object Clone();
+    }
+
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSAPolygonStyle3D() creates
+    /// GSAPolygonStyle3DClass.
+    /// </summary>
+    [ComImport()]
+    [Guid("5E62230D-F0D4-48A8-B4A7-4A0CD9370BB1")]
+    [CoClass(typeof(GSAPolygonStyle3DClass))]
+    public interface GSAPolygonStyle3D : IGSAPolygonStyle3D
+    {
     }
 
     /// <summary>
@@ -210,6 +254,17 @@ namespace FenriLin
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(8)]
         void SetValue(double Left, double Bottom, double Right, double Top);
+    }
+
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSARect2d() creates
+    /// GSARect2dClass.
+    /// </summary>
+    [ComImport()]
+    [Guid("5015F917-B922-4B07-847B-6211A9DABC28")]
+    [CoClass(typeof(GSARect2dClass))]
+    public interface GSARect2d : IGSARect2d
+    {
     }
 
     /// <summary>
@@ -283,6 +338,17 @@ namespace FenriLin
     }
 
     /// <summary>
+    /// The name by which callers create and pass this object: new GSARectParticleEmitter() creates
+    /// GSARectParticleEmitterClass.
+    /// </summary>
+    [ComImport()]
+    [Guid("780CC539-F93A-4ACF-8790-CC634D2BBC92")]
+    [CoClass(typeof(GSARectParticleEmitterClass))]
+    public interface GSARectParticleEmitter : IGSARectParticleEmitter
+    {
+    }
+
+    /// <summary>
     /// The ring emitter has the same member set and DispIds as the point emitter; see the note
     /// there.
     /// </summary>
@@ -353,6 +419,17 @@ namespace FenriLin
     }
 
     /// <summary>
+    /// The name by which callers create and pass this object: new GSARingParticleEmitter() creates
+    /// GSARingParticleEmitterClass.
+    /// </summary>
+    [ComImport()]
+    [Guid("0E0FC7DB-6774-4C28-A81E-F38CA212AAEE")]
+    [CoClass(typeof(GSARingParticleEmitterClass))]
+    public interface GSARingParticleEmitter : IGSARingParticleEmitter
+    {
+    }
+
+    /// <summary>
     /// Rotation effector. Clone and Copy here use DispIds 7 and 8, not the emitter's 50 and 51,
     /// because DispIds are scoped to each interface.
     /// </summary>
@@ -373,5 +450,16 @@ namespace FenriLin
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(8)]
         void Copy([MarshalAs(UnmanagedType.Interface)] GSAParticleEffector pParticleEffector);
+    }
+
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSARotParticleEffector() creates
+    /// GSARotParticleEffectorClass.
+    /// </summary>
+    [ComImport()]
+    [Guid("DDE28762-7E88-48D4-BC7E-7037CF4EA286")]
+    [CoClass(typeof(GSARotParticleEffectorClass))]
+    public interface GSARotParticleEffector : IGSARotParticleEffector
+    {
     }
 }

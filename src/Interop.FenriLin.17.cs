@@ -168,6 +168,64 @@ namespace FenriLin
     }
 
     /// <summary>
+    /// The control's events as .NET events, one for each method of _DBraviNorPluginEvents. The
+    /// runtime sends each += and -= on this interface to _DBraviNorPluginEvents_EventProvider, which
+    /// advises a sink helper on the control's connection point.
+    /// </summary>
+    [ComEventInterface(typeof(_DBraviNorPluginEvents), typeof(_DBraviNorPluginEvents_EventProvider))]
+    public interface _DBraviNorPluginEvents_Event
+    {
+        event _DBraviNorPluginEvents_FireLoadCursorEventHandler FireLoadCursor;
+        event _DBraviNorPluginEvents_FireFeatureSelectedEventHandler FireFeatureSelected;
+        event _DBraviNorPluginEvents_FireFeatureMouseClickEventHandler FireFeatureMouseClick;
+        event _DBraviNorPluginEvents_FireFeatureMouseOverEventHandler FireFeatureMouseOver;
+        event _DBraviNorPluginEvents_FireFeatureMouseIntoEventHandler FireFeatureMouseInto;
+        event _DBraviNorPluginEvents_FireFeatureMouseOutEventHandler FireFeatureMouseOut;
+        event _DBraviNorPluginEvents_FireFeatureMouseHoverEventHandler FireFeatureMouseHover;
+        event _DBraviNorPluginEvents_FireAfterLayerAddEventHandler FireAfterLayerAdd;
+        event _DBraviNorPluginEvents_FireAfterLayerMoveEventHandler FireAfterLayerMove;
+        event _DBraviNorPluginEvents_FireAfterLayerRemoveEventHandler FireAfterLayerRemove;
+        event _DBraviNorPluginEvents_FireBeforeLayerRemoveEventHandler FireBeforeLayerRemove;
+        event _DBraviNorPluginEvents_FireAfterTerrainAddEventHandler FireAfterTerrainAdd;
+        event _DBraviNorPluginEvents_FireAfterTerrainMoveEventHandler FireAfterTerrainMove;
+        event _DBraviNorPluginEvents_FireAfterTerrainRemoveEventHandler FireAfterTerrainRemove;
+        event _DBraviNorPluginEvents_FireBeforeTerrainRemoveEventHandler FireBeforeTerrainRemove;
+        event _DBraviNorPluginEvents_FireFlyOverEventHandler FireFlyOver;
+        event _DBraviNorPluginEvents_FireCameraBeginMoveEventHandler FireCameraBeginMove;
+        event _DBraviNorPluginEvents_FireCameraBeginStopEventHandler FireCameraBeginStop;
+        event _DBraviNorPluginEvents_FireBeforeSceneRenderEventHandler FireBeforeSceneRender;
+        event _DBraviNorPluginEvents_FireDrawAddFeatureEventHandler FireDrawAddFeature;
+        event _DBraviNorPluginEvents_FireAfterKeyDownDeleteFeatureEventHandler FireAfterKeyDownDeleteFeature;
+        event _DBraviNorPluginEvents_FireSceneMouseMoveEventHandler FireSceneMouseMove;
+        event _DBraviNorPluginEvents_FireTrackPolylineEndEventHandler FireTrackPolylineEnd;
+        event _DBraviNorPluginEvents_FireTrackPolygonEndEventHandler FireTrackPolygonEnd;
+        event _DBraviNorPluginEvents_FireAfterNetSceneAddEventHandler FireAfterNetSceneAdd;
+        event _DBraviNorPluginEvents_FireAfterNetLayerAddEventHandler FireAfterNetLayerAdd;
+        event _DBraviNorPluginEvents_FireAfterNetTerrainAddEventHandler FireAfterNetTerrainAdd;
+        event _DBraviNorPluginEvents_FireHudControlMouseDownEventHandler FireHudControlMouseDown;
+        event _DBraviNorPluginEvents_FireHudControlMouseUpEventHandler FireHudControlMouseUp;
+        event _DBraviNorPluginEvents_FireHudControlMouseDbClickEventHandler FireHudControlMouseDbClick;
+        event _DBraviNorPluginEvents_FireHudControlMouseMoveEventHandler FireHudControlMouseMove;
+        event _DBraviNorPluginEvents_FireHudControlMouseIntoEventHandler FireHudControlMouseInto;
+        event _DBraviNorPluginEvents_FireHudControlMouseOutEventHandler FireHudControlMouseOut;
+        event _DBraviNorPluginEvents_FireTrackRectEndEventHandler FireTrackRectEnd;
+        event _DBraviNorPluginEvents_FireSceneMouseDbClickEventHandler FireSceneMouseDbClick;
+        event _DBraviNorPluginEvents_FireFireSceneMouseWheelEventHandler FireFireSceneMouseWheel;
+        event _DBraviNorPluginEvents_FireDrawEndEventHandler FireDrawEnd;
+        event _DBraviNorPluginEvents_FireGetVenderAndGLInfoEventHandler FireGetVenderAndGLInfo;
+        event _DBraviNorPluginEvents_FireStopFlyEventHandler FireStopFly;
+        event _DBraviNorPluginEvents_FirePauseFlyEventHandler FirePauseFly;
+        event _DBraviNorPluginEvents_MouseMoveEventHandler MouseMove;
+        event _DBraviNorPluginEvents_MouseDownEventHandler MouseDown;
+        event _DBraviNorPluginEvents_MouseUpEventHandler MouseUp;
+        event _DBraviNorPluginEvents_ClickEventHandler Click;
+        event _DBraviNorPluginEvents_DblClickEventHandler DblClick;
+        event _DBraviNorPluginEvents_KeyDownEventHandler KeyDown;
+        event _DBraviNorPluginEvents_KeyPressEventHandler KeyPress;
+        event _DBraviNorPluginEvents_KeyUpEventHandler KeyUp;
+    }
+
+    /// <summary>
     /// These delegates are ComVisible(false). They exist only on the managed side for event sinks
     /// and are not exported to COM.
     /// </summary>

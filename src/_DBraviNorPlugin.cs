@@ -412,4 +412,15 @@ namespace FenriLin
         [return: MarshalAs(UnmanagedType.IDispatch)]
         object CreateGeoArrow();
     }
+    
+    /// <summary>
+    /// The control's coclass interface: new BraviNorPlugin() creates BraviNorPluginClass, and its
+    /// events reach callers through _DBraviNorPluginEvents_Event.
+    /// </summary>
+    [ComImport()]
+    [Guid("437501D3-8E5F-4900-A3BF-A88C2812FA0B")]
+    [CoClass(typeof(BraviNorPluginClass))]
+    public interface BraviNorPlugin : _DBraviNorPlugin, _DBraviNorPluginEvents_Event
+    {
+    }
 }

@@ -147,6 +147,17 @@ namespace FenriLin
         bool SaveAs1([MarshalAs(UnmanagedType.BStr)] string srFilePath, [MarshalAs(UnmanagedType.BStr)] string strProj, int nProjStrType);
     }
 
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSADataset() creates
+    /// GSADatasetClass.
+    /// </summary>
+    [ComImport]
+    [Guid("3D9F3DBE-759A-413C-A007-8B0DDE47DB1C")]
+    [CoClass(typeof(GSADatasetClass))]
+    public interface GSADataset : IGSADataset
+    {
+    }
+
     [ComImport]
     [Guid("80558A8B-3912-486A-827D-F67A13AE7101")]
     [TypeLibType(TypeLibTypeFlags.FDispatchable)]
@@ -162,6 +173,17 @@ namespace FenriLin
         void Copy([MarshalAs(UnmanagedType.Interface)] GSAParticleEffector pParticleEffector);
     }
 
+    /// <summary>
+    /// The name by which callers create and pass this object: new
+    /// GSADeflectorPlaneParticleEffector() creates GSADeflectorPlaneParticleEffectorClass.
+    /// </summary>
+    [ComImport]
+    [Guid("80558A8B-3912-486A-827D-F67A13AE7101")]
+    [CoClass(typeof(GSADeflectorPlaneParticleEffectorClass))]
+    public interface GSADeflectorPlaneParticleEffector : IGSADeflectorPlaneParticleEffector
+    {
+    }
+
     [ComImport]
     [Guid("ADC1F9DB-9E5D-423F-839E-048350ED4EA6")]
     [TypeLibType(TypeLibTypeFlags.FDispatchable)]
@@ -172,6 +194,17 @@ namespace FenriLin
         [DispId(1)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         object Clone();
+    }
+
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSAEntityStyle3D() creates
+    /// GSAEntityStyle3DClass.
+    /// </summary>
+    [ComImport]
+    [Guid("ADC1F9DB-9E5D-423F-839E-048350ED4EA6")]
+    [CoClass(typeof(GSAEntityStyle3DClass))]
+    public interface GSAEntityStyle3D : IGSAEntityStyle3D
+    {
     }
 
     [ComImport]
@@ -215,6 +248,17 @@ namespace FenriLin
         bool IsFieldValueNull([MarshalAs(UnmanagedType.Struct)] object index);
     }
 
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSAFeature() creates
+    /// GSAFeatureClass.
+    /// </summary>
+    [ComImport]
+    [Guid("728104E1-4CFF-494C-AEA1-3E33A86DC291")]
+    [CoClass(typeof(GSAFeatureClass))]
+    public interface GSAFeature : IGSAFeature
+    {
+    }
+
     [ComImport]
     [Guid("33619ACA-6C84-4FBC-A09C-0BC48DFF8889")]
     [TypeLibType(TypeLibTypeFlags.FDispatchable)]
@@ -227,6 +271,17 @@ namespace FenriLin
         [MethodImpl(MethodImplOptions.InternalCall), PreserveSig]
         [DispId(11)]
         bool IsSameRef([MarshalAs(UnmanagedType.IDispatch)] object pVal);
+    }
+
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSAFeatureFolder() creates
+    /// GSAFeatureFolderClass.
+    /// </summary>
+    [ComImport]
+    [Guid("33619ACA-6C84-4FBC-A09C-0BC48DFF8889")]
+    [CoClass(typeof(GSAFeatureFolderClass))]
+    public interface GSAFeatureFolder : IGSAFeatureFolder
+    {
     }
 
     [ComImport]
@@ -248,6 +303,17 @@ namespace FenriLin
         [SpecialName]
         [DispId(0)]
         void set__Item(int nIndex, [MarshalAs(UnmanagedType.Interface)] GSAFeature p1);
+    }
+
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSAFeatures() creates
+    /// GSAFeaturesClass.
+    /// </summary>
+    [ComImport]
+    [Guid("D17EFDBA-D832-4281-B1C4-754B83D7F60C")]
+    [CoClass(typeof(GSAFeaturesClass))]
+    public interface GSAFeatures : IGSAFeatures
+    {
     }
 
     [ComImport]
@@ -335,6 +401,17 @@ namespace FenriLin
         void MakePolygon();
     }
 
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSAGeoArrow() creates
+    /// GSAGeoArrowClass.
+    /// </summary>
+    [ComImport]
+    [Guid("8E15A90B-DA4D-4710-BFF9-1AE381442324")]
+    [CoClass(typeof(GSAGeoArrowClass))]
+    public interface GSAGeoArrow : IGSAGeoArrow
+    {
+    }
+
     [ComImport]
     [Guid("52A790BB-7754-4DCF-A697-00D4C39EA08C")]
     [TypeLibType(TypeLibTypeFlags.FDispatchable)]
@@ -375,5 +452,94 @@ namespace FenriLin
         [MethodImpl(MethodImplOptions.InternalCall), PreserveSig]
         [DispId(0x11)]
         void SetValue2(double dMinX, double dMaxX, double dMinY, double dMaxY, double dMinZ, double dMaxZ);
+    }
+
+    /// <summary>
+    /// The name by which callers create and pass this object: new GSAGeoBBox() creates
+    /// GSAGeoBBoxClass.
+    /// </summary>
+    [ComImport]
+    [Guid("52A790BB-7754-4DCF-A697-00D4C39EA08C")]
+    [CoClass(typeof(GSAGeoBBoxClass))]
+    public interface GSAGeoBBox : IGSAGeoBBox
+    {
+    }
+
+    /// <summary>
+    /// What GSA3DAnalysis.ComputeTwoGeoPolylineDistance returns. No caller uses a member of it, so
+    /// it declares none.
+    /// </summary>
+    public interface GSA3DLineDistanceResult
+    {
+    }
+
+    /// <summary>
+    /// What GSAGlobe.FlyToCameraState and JumpToCameraState take. No caller uses a member of it, so
+    /// it declares none.
+    /// </summary>
+    public interface GSACameraState
+    {
+    }
+
+    /// <summary>
+    /// What GSANetworkDataset.CloseValveAnalysis returns. No caller uses a member of it, so it
+    /// declares none.
+    /// </summary>
+    public interface GSACloseValveAnalysisResult
+    {
+    }
+
+    /// <summary>
+    /// What GSA3DAnalysis.DigFillAnalyse and FetchDigFillAnalyseResult return. No caller uses a
+    /// member of it, so it declares none.
+    /// </summary>
+    public interface GSADigFillAnalyseResult
+    {
+    }
+
+    /// <summary>
+    /// The field that GSADataset and GSANetworkDataset return from GetFieldByIndex and
+    /// GetFieldByName and take in AddField. No caller uses a member of it, so it declares none.
+    /// </summary>
+    public interface GSAFieldDefn
+    {
+    }
+
+    /// <summary>
+    /// What GSAGlobe.HitTest2 returns. No caller uses a member of it, so it declares none.
+    /// </summary>
+    public interface GSAHitTestResult
+    {
+    }
+
+    /// <summary>
+    /// What GSA3DAnalysis.ComputeHorizonDistance and ComputeVerticalDistance return. No caller uses
+    /// a member of it, so it declares none.
+    /// </summary>
+    public interface GSALineHVDistanceResult
+    {
+    }
+
+    /// <summary>
+    /// What GSA3DAnalysis.NoSourceFloodAnalyse and FetchNoSourceFloodAnalyseResult return. No
+    /// caller uses a member of it, so it declares none.
+    /// </summary>
+    public interface GSANoSourceFloodAnalyseResult
+    {
+    }
+
+    /// <summary>
+    /// What GSA3DAnalysis.ProfileAnalyse returns. No caller uses a member of it, so it declares
+    /// none.
+    /// </summary>
+    public interface GSAProfileAnalyseResult
+    {
+    }
+
+    /// <summary>
+    /// What GSAGlobe.GetSelectObject returns. No caller uses a member of it, so it declares none.
+    /// </summary>
+    public interface GSASelectResult
+    {
     }
 }
