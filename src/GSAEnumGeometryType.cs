@@ -36,7 +36,7 @@ namespace FenriLin {
         
         GeoDynamicMarker = 401,
         
-        GeoDynamicModel = 401,
+        GeoDynamicModel = 405,
         
         GeoDynamicRoute = 402,
         

@@ -229,11 +229,7 @@ namespace FenriLin {
         
         GeoDynamicMarker = 401,
         
-        /// <summary>
-        /// Shares the value 401 with GeoDynamicMarker, so the two names compare equal and
-        /// converting 401 back to a name cannot tell them apart.
-        /// </summary>
-        GeoDynamicModel = 401,
+        GeoDynamicModel = 405,
         
         GeoDynamicRoute = 402,
         
