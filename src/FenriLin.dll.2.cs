@@ -9,7 +9,7 @@ namespace FenriLin
     /// DispIds must match the component's type library. Member order in this file does not matter,
     /// but changing a DispId sends the call to a different member.
     /// </summary>
-    [ComImport, Guid("D5C2DD32-F762-4907-8F46-3E21C8127C0E"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType((short) 0x1000)]
+    [ComImport, Guid("D5C2DD32-F762-4907-8F46-3E21C8127C0E"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IGSAGeoPolyline3D
     {
         /// <summary>
@@ -115,7 +115,7 @@ namespace FenriLin
     /// same DispId means a different member here, for example 0x20 is ConvertToGeoWater and not
     /// Reverse.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1000), Guid("C71D7E86-FFCA-4D2C-83F6-73CC61BD5258"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("C71D7E86-FFCA-4D2C-83F6-73CC61BD5258"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IGSAGeoRegularPolygon
     {
         [DispId(0x10), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -181,7 +181,7 @@ namespace FenriLin
     /// A spark has no point parts, so this interface has no DispId 0 indexer. Its own members start
     /// at 0x2a.
     /// </summary>
-    [ComImport, Guid("5AA52369-08E2-4CDE-A070-D7E4163B1299"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType((short) 0x1000)]
+    [ComImport, Guid("5AA52369-08E2-4CDE-A070-D7E4163B1299"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IGSAGeoSpark
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x10)]
@@ -230,7 +230,7 @@ namespace FenriLin
     /// The members use the same DispIds as the regular polygon interface up to 0x22, so the
     /// converters and SetAltitude line up between the two.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1000), Guid("23D0C5C3-F2C1-4FDF-9A47-2002A1D89F88"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("23D0C5C3-F2C1-4FDF-9A47-2002A1D89F88"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IGSAGeoWater
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x10)]
@@ -288,7 +288,7 @@ namespace FenriLin
     /// Base set of operations shared by all geometry objects. The more specific interfaces here
     /// repeat these DispIds, so a geometry can be driven through this interface whatever its kind.
     /// </summary>
-    [ComImport, Guid("63D05B98-EE73-44FD-B6F3-A77AEB94126A"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType((short) 0x1000)]
+    [ComImport, Guid("63D05B98-EE73-44FD-B6F3-A77AEB94126A"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IGSAGeometry
     {
         [DispId(0x10), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -325,7 +325,7 @@ namespace FenriLin
     /// Only Clone is exposed, at DispId 1, not at the 0x18 used by the geometry interfaces. The
     /// DispIds are not interchangeable between this interface and IGSAGeometry.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1000), Guid("0738B8B6-08FA-4887-821F-6BE4D018B3E4"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("0738B8B6-08FA-4887-821F-6BE4D018B3E4"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IGSAGeometryPointStyle3D
     {
         /// <summary>

@@ -4,13 +4,13 @@ namespace FenriLin
     /// The class is created through COM from the registered component using the CLSID in the Guid
     /// attribute, so that Guid must match the registration exactly or construction fails at run
     /// time. The extern members have no managed body; the runtime forwards each call to the COM
-    /// object. TypeLibType 2 marks the type as creatable, and ClassInterface 0 means no extra class
+    /// object. FCanCreate marks the type as creatable, and ClassInterfaceType.None means no extra class
     /// interface is generated, so callers reach members only through the listed interfaces.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibType((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.Guid("7A1BEE97-234B-4081-8B64-412096A96E0B")]
     [global::System.Runtime.InteropServices.ComImport]
-    [global::System.Runtime.InteropServices.ClassInterface((short)0)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class GSAHudButtonClass : global::FenriLin.IGSAHudButton, global::FenriLin.GSAHudButton
     {
         /// <summary>
@@ -55,10 +55,10 @@ namespace FenriLin
     /// slider classes, under the same DispIds, and each of those declares the same three members
     /// itself.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibType((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.Guid("8FA1201D-4658-4A25-983E-5B9AF35BC49B")]
     [global::System.Runtime.InteropServices.ComImport]
-    [global::System.Runtime.InteropServices.ClassInterface((short)0)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class GSAHudControlClass : global::FenriLin.IGSAHudControl, global::FenriLin.GSAHudControl
     {
         [global::System.Runtime.InteropServices.DispId(15)]
@@ -81,10 +81,10 @@ namespace FenriLin
     /// The panel is the only HUD class here that holds child controls; it adds AddControl and
     /// lookup by name on top of the shared members.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibType((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.Guid("8B25656E-E3DF-42F6-BE15-2F49E1F124C0")]
     [global::System.Runtime.InteropServices.ComImport]
-    [global::System.Runtime.InteropServices.ClassInterface((short)0)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class GSAHudPanelClass : global::FenriLin.IGSAHudPanel, global::FenriLin.GSAHudPanel
     {
         [global::System.Runtime.InteropServices.DispId(15)]
@@ -117,10 +117,10 @@ namespace FenriLin
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern global::FenriLin.GSAHudControl GetControlByName([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string strName);
     }
-    [global::System.Runtime.InteropServices.TypeLibType((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.Guid("94FC8D64-C307-4A2E-AFE5-FAA3819B411C")]
     [global::System.Runtime.InteropServices.ComImport]
-    [global::System.Runtime.InteropServices.ClassInterface((short)0)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class GSAHudSliderBarClass : global::FenriLin.IGSAHudSliderBar, global::FenriLin.GSAHudSliderBar
     {
         [global::System.Runtime.InteropServices.DispId(15)]
@@ -140,10 +140,10 @@ namespace FenriLin
     /// The style class exposes only Clone, and it uses DispId 1, unlike the HUD classes, which use
     /// 17.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibType((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.Guid("4133502C-E62C-4315-B7FB-29ABAE54B243")]
     [global::System.Runtime.InteropServices.ComImport]
-    [global::System.Runtime.InteropServices.ClassInterface((short)0)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class GSAIconPointStyle3DClass : global::FenriLin.IGSAIconPointStyle3D, global::FenriLin.GSAIconPointStyle3D
     {
         [global::System.Runtime.InteropServices.DispId(1)]
@@ -155,10 +155,10 @@ namespace FenriLin
     /// Unlike the IDispatch-typed Clone methods elsewhere, this Clone returns the
     /// GSAParticleEffector interface type directly.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibType((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.Guid("36B4D265-CF28-482C-8ACF-166244285317")]
     [global::System.Runtime.InteropServices.ComImport]
-    [global::System.Runtime.InteropServices.ClassInterface((short)0)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class GSAIncreaseSizeParticleEffectorClass : global::FenriLin.IGSAIncreaseSizeParticleEffector, global::FenriLin.GSAIncreaseSizeParticleEffector
     {
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -185,10 +185,10 @@ namespace FenriLin
     /// The list stores ints held by the COM component. Each call crosses the interop boundary, so
     /// tight loops over get__Item pay that cost per element.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibType((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.Guid("14F954F0-4C11-48B0-9860-5F046F10AAE4")]
     [global::System.Runtime.InteropServices.ComImport]
-    [global::System.Runtime.InteropServices.ClassInterface((short)0)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class GSAIntArrayClass : global::FenriLin.IGSAIntArray, global::FenriLin.GSAIntArray
     {
         [global::System.Runtime.InteropServices.DispId(1)]
@@ -240,10 +240,10 @@ namespace FenriLin
     /// A layer owns features and can be saved. Save, SaveAs and the Remove methods report their
     /// outcome as bool values that callers must check.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibType((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.Guid("7652DF3F-CA93-4997-867C-FEB351E9CA46")]
     [global::System.Runtime.InteropServices.ComImport]
-    [global::System.Runtime.InteropServices.ClassInterface((short)0)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class GSALayerClass : global::FenriLin.IGSALayer, global::FenriLin.GSALayer
     {
         [global::System.Runtime.InteropServices.DispId(12)]
@@ -353,10 +353,10 @@ namespace FenriLin
     /// Layers are addressed several ways: by VARIANT index, by ID, by name or caption, and by the
     /// layer object. IDs and indexes are separate, and GetLayerIndexByID converts one to the other.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibType((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.Guid("B2C8BC25-7925-40CB-BBBF-2934810CC483")]
     [global::System.Runtime.InteropServices.ComImport]
-    [global::System.Runtime.InteropServices.ClassInterface((short)0)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class GSALayersClass : global::FenriLin.IGSALayers, global::FenriLin.GSALayers
     {
         /// <summary>
@@ -477,10 +477,10 @@ namespace FenriLin
     /// As with the icon style, this class exposes only Clone, under DispId 1, returning an untyped
     /// IDispatch object.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibType((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.Guid("6E721406-C616-47DF-9F35-E837F23EF78C")]
     [global::System.Runtime.InteropServices.ComImport]
-    [global::System.Runtime.InteropServices.ClassInterface((short)0)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class GSALineStyle3DClass : global::FenriLin.IGSALineStyle3D, global::FenriLin.GSALineStyle3D
     {
         [global::System.Runtime.InteropServices.DispId(1)]

@@ -8,7 +8,7 @@ namespace FenriLin {
     /// Managed wrapper for a native COM class. Every member runs in the engine. DispId values and
     /// marshalling attributes must match its type library exactly, or calls reach the wrong member.
     /// </summary>
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("3083789D-AC78-4636-BA3D-265D45D6ED54")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]

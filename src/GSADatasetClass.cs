@@ -9,7 +9,7 @@ namespace FenriLin {
     /// the gaps in their numbering must be kept as they are.
     /// </summary>
     [Guid("AAD0C7F0-C779-4ABD-9E50-9E9FB5A25053")]
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
     public class GSADatasetClass : IGSADataset, GSADataset {

@@ -8,7 +8,7 @@ namespace FenriLin {
     /// COM wrapper for an effector. Clone and Copy use the base effector interface, not this type.
     /// </summary>
     [Guid("7A58B54F-E43C-4A35-BDCF-0EE0FECCF864")]
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
     public class GSADeflectorPlaneParticleEffectorClass : IGSADeflectorPlaneParticleEffector, GSADeflectorPlaneParticleEffector {

@@ -5,7 +5,7 @@ namespace FenriLin {
     
     
     [Guid("AFF28913-D816-4C99-BF45-F0BBC020FFC2")]
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
     public class GSAEntityStyle3DClass : IGSAEntityStyle3D, GSAEntityStyle3D {

@@ -9,9 +9,9 @@ namespace FenriLin
     /// <summary>
     /// COM class wrapper: every member is an extern call into the registered COM object identified
     /// by this GUID, so the signatures, DispIds and marshalling must match its type library
-    /// exactly. ClassInterface 0 means no managed class interface is generated.
+    /// exactly. ClassInterfaceType.None means no managed class interface is generated.
     /// </summary>
-    [ClassInterface((short) 0), ComImport, TypeLibType((short) 2), Guid("9428C808-B1BF-46D3-A92E-ECB5651E722C")]
+    [ClassInterface(ClassInterfaceType.None), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("9428C808-B1BF-46D3-A92E-ECB5651E722C")]
     public class GSAParticleEmitterClass : IGSAParticleEmitter, GSAParticleEmitter
     {
         // Methods

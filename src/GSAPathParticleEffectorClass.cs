@@ -9,7 +9,7 @@ namespace FenriLin
     /// <summary>
     /// Path effector wrapper; the DispIds 7 and 8 must stay equal to those in the type library.
     /// </summary>
-    [ClassInterface((short) 0), TypeLibType((short) 2), ComImport, Guid("7C416FFD-42FB-4282-A4B0-5228E67EAD04")]
+    [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, Guid("7C416FFD-42FB-4282-A4B0-5228E67EAD04")]
     public class GSAPathParticleEffectorClass : IGSAPathParticleEffector, GSAPathParticleEffector
     {
         // Methods

@@ -10,7 +10,7 @@ namespace FenriLin
     /// Clone is returned through IDispatch as an object, so callers must cast it back to the style
     /// interface.
     /// </summary>
-    [ClassInterface((short) 0), TypeLibType((short) 2), ComImport, Guid("EA42BB55-35EF-4D69-BC17-616227F51936")]
+    [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, Guid("EA42BB55-35EF-4D69-BC17-616227F51936")]
     public class GSAPipeLineStyle3DClass : IGSAPipeLineStyle3D, GSAPipeLineStyle3D
     {
         // Methods

@@ -10,7 +10,7 @@ namespace FenriLin
     /// COM wrapper for a 2D point; SetValue sets both coordinates as 8-byte doubles (R8) in one
     /// call.
     /// </summary>
-    [ClassInterface((short) 0), TypeLibType((short) 2), ComImport, Guid("57075BE5-82E5-4802-B130-852607F147E4")]
+    [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, Guid("57075BE5-82E5-4802-B130-852607F147E4")]
     public class GSAPoint2dClass : IGSAPoint2d, GSAPoint2d
     {
         // Methods

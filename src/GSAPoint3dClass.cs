@@ -9,7 +9,7 @@ namespace FenriLin
     /// <summary>
     /// COM wrapper for a 3D point; X, Y and Z are passed as 8-byte doubles (R8) with DispId 4.
     /// </summary>
-    [Guid("7E802D34-E914-4594-9818-D8E551BC69D6"), ClassInterface((short) 0), TypeLibType((short) 2), ComImport]
+    [Guid("7E802D34-E914-4594-9818-D8E551BC69D6"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
     public class GSAPoint3dClass : IGSAPoint3d, GSAPoint3d
     {
         // Methods

@@ -9,7 +9,7 @@ namespace FenriLin
     /// <summary>
     /// Ordered list of 3D points held by the COM object; all indexes are zero-based 4-byte ints.
     /// </summary>
-    [ClassInterface((short) 0), TypeLibType((short) 2), ComImport, Guid("AE0DC399-3299-4997-8E58-8E63DDF3983D")]
+    [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, Guid("AE0DC399-3299-4997-8E58-8E63DDF3983D")]
     public class GSAPoint3dsClass : IGSAPoint3ds, GSAPoint3ds
     {
         // Methods

@@ -10,7 +10,7 @@ namespace FenriLin
     /// Point emitter wrapper; it repeats the emitter members with the same DispIds, plus
     /// SetPosition1.
     /// </summary>
-    [ComImport, Guid("0DE20CA8-2A2A-4FB1-A31B-6A12AC808A21"), TypeLibType((short) 2), ClassInterface((short) 0)]
+    [ComImport, Guid("0DE20CA8-2A2A-4FB1-A31B-6A12AC808A21"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class GSAPointParticleEmitterClass : IGSAPointParticleEmitter, GSAPointParticleEmitter
     {
         // Methods

@@ -9,7 +9,7 @@ namespace FenriLin
     /// <summary>
     /// Point style wrapper; Clone returns an IDispatch object that must be cast by the caller.
     /// </summary>
-    [TypeLibType((short) 2), Guid("747B65A4-F9A2-4B88-A995-F84B2662E3EB"), ClassInterface((short) 0), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("747B65A4-F9A2-4B88-A995-F84B2662E3EB"), ClassInterface(ClassInterfaceType.None), ComImport]
     public class GSAPointStyle3DClass : IGSAPointStyle3D, GSAPointStyle3D
     {
         // Methods

@@ -9,7 +9,7 @@ namespace FenriLin
     /// <summary>
     /// Polygon style wrapper; the same IDispatch Clone pattern as the other style classes.
     /// </summary>
-    [Guid("D4BB4080-4003-44E4-8C19-02AB804152AC"), ClassInterface((short) 0), ComImport, TypeLibType((short) 2)]
+    [Guid("D4BB4080-4003-44E4-8C19-02AB804152AC"), ClassInterface(ClassInterfaceType.None), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class GSAPolygonStyle3DClass : IGSAPolygonStyle3D, GSAPolygonStyle3D
     {
         // Methods

@@ -9,7 +9,7 @@ namespace FenriLin
     /// <summary>
     /// The SetValue arguments run left, bottom, right, top, which is not the usual left, top order.
     /// </summary>
-    [ClassInterface((short) 0), TypeLibType((short) 2), ComImport, Guid("859C7BAC-9A3B-43B8-9AE4-7FE2E612B476")]
+    [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, Guid("859C7BAC-9A3B-43B8-9AE4-7FE2E612B476")]
     public class GSARect2dClass : IGSARect2d, GSARect2d
     {
         // Methods

@@ -8,7 +8,7 @@ namespace FenriLin
     /// Pure dispatch interface: every call goes through IDispatch by DispId, so each DispId must
     /// match the type library, while member order is free.
     /// </summary>
-    [Guid("EAB636C2-1666-494C-9565-4D29816947DF"), TypeLibType((short)0x1000), InterfaceType((short)2)]
+    [Guid("EAB636C2-1666-494C-9565-4D29816947DF"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [ComImport]
     public interface IGSAGeoDynamicMarker
     {

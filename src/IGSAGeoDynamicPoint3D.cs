@@ -8,7 +8,7 @@ namespace FenriLin
     /// Dispatch-only interface: calls are bound by DispId at run time, so a wrong id fails only
     /// when that call is made.
     /// </summary>
-    [Guid("7FCCDFEA-6BB6-4CA0-95BE-F249868F3A2D"), TypeLibType((short)0x1000), InterfaceType((short)2)]
+    [Guid("7FCCDFEA-6BB6-4CA0-95BE-F249868F3A2D"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [ComImport]
     public interface IGSAGeoDynamicPoint3D
     {

@@ -8,7 +8,7 @@ namespace FenriLin
     /// Dispatch-only interface bound by DispId. Unlike the marker and point interfaces, it has no
     /// positioning member, only relative edits and playback.
     /// </summary>
-    [Guid("FCCFB215-54A9-4975-BB70-6F1AA6953B6C"), TypeLibType((short)0x1000), InterfaceType((short)2)]
+    [Guid("FCCFB215-54A9-4975-BB70-6F1AA6953B6C"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [ComImport]
     public interface IGSAGeoDynamicRoute
     {

@@ -8,7 +8,7 @@ namespace FenriLin
     /// Dispatch-only interface. Ids 0x10 to 0x18 match the shared movement and playback set; the
     /// setters start at 0x2a and must keep those ids.
     /// </summary>
-    [Guid("16D82FCA-FD80-4F03-8A37-B34AD035267F"), InterfaceType((short)2), TypeLibType((short)0x1000)]
+    [Guid("16D82FCA-FD80-4F03-8A37-B34AD035267F"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IGSAGeoEntity
     {

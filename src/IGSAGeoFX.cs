@@ -8,7 +8,7 @@ namespace FenriLin
     /// Dispatch-only interface with the same DispId layout as the entity interface; calls resolve
     /// by id, not by member order.
     /// </summary>
-    [Guid("8C4B330B-A7B3-48CC-9042-E26598993DE8"), TypeLibType((short)0x1000), InterfaceType((short)2)]
+    [Guid("8C4B330B-A7B3-48CC-9042-E26598993DE8"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [ComImport]
     public interface IGSAGeoFX
     {

@@ -8,7 +8,7 @@ namespace FenriLin
     /// Dispatch-only interface sharing the entity and effect id layout; each DispId must match the
     /// type library exactly.
     /// </summary>
-    [Guid("6A4486EE-FCD5-437D-B7D6-1D0DE02EEB88"), TypeLibType((short)0x1000), InterfaceType((short)2)]
+    [Guid("6A4486EE-FCD5-437D-B7D6-1D0DE02EEB88"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [ComImport]
     public interface IGSAGeoFountain
     {

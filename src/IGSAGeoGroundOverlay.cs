@@ -8,7 +8,7 @@ namespace FenriLin
     /// Dispatch-only interface bound by DispId, with the same member set as the route interface and
     /// no absolute setters.
     /// </summary>
-    [Guid("F05F4750-07A4-4D2B-8D88-55729CB12370"), TypeLibType((short)0x1000), InterfaceType((short)2)]
+    [Guid("F05F4750-07A4-4D2B-8D88-55729CB12370"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [ComImport]
     public interface IGSAGeoGroundOverlay
     {

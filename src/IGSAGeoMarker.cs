@@ -8,7 +8,7 @@ namespace FenriLin
     /// Dispatch-only interface; calls bind by DispId at run time, so an id mismatch fails only when
     /// that call runs.
     /// </summary>
-    [Guid("D9DCA3C2-2344-48CD-B3DC-BBB69A8F1E3C"), InterfaceType((short)2), TypeLibType((short)0x1000)]
+    [Guid("D9DCA3C2-2344-48CD-B3DC-BBB69A8F1E3C"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IGSAGeoMarker
     {

@@ -5,11 +5,11 @@ namespace FenriLin
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Dispatch-only COM interface (InterfaceType 2): every call goes through IDispatch by DispId,
+    /// Dispatch-only COM interface (InterfaceIsIDispatch): every call goes through IDispatch by DispId,
     /// so the DispId values, not the member order, must match the type library; renumbering one
     /// breaks that call at run time.
     /// </summary>
-    [Guid("677200BB-2D6D-4207-B13F-497504403BE5"), TypeLibType((short) 0x1000), ComImport, InterfaceType((short) 2)]
+    [Guid("677200BB-2D6D-4207-B13F-497504403BE5"), TypeLibType(TypeLibTypeFlags.FDispatchable), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IGSANetworkDataset
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace FenriLin
     /// Dispatch-only interface; each wake or wash is identified by the name string, which Update
     /// and Remove calls must repeat exactly.
     /// </summary>
-    [Guid("FE6318F2-8BD2-4444-974B-9571C34AF5AB"), InterfaceType((short) 2), TypeLibType((short) 0x1000), ComImport]
+    [Guid("FE6318F2-8BD2-4444-974B-9571C34AF5AB"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IGSAOcean
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace FenriLin
     /// Dispatch-only interface; Clone returns a new effector while Copy overwrites this one from
     /// the argument.
     /// </summary>
-    [ComImport, InterfaceType((short) 2), Guid("663A1535-B1E2-4321-A163-E9181BED10C9"), TypeLibType((short) 0x1000)]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("663A1535-B1E2-4321-A163-E9181BED10C9"), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IGSAParticleEffector
     {
         [DispId(7), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

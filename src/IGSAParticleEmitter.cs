@@ -8,7 +8,7 @@ namespace FenriLin
     /// Dispatch-only interface; the random colour table and the effector list are both
     /// index-addressed, so inserts and removals shift later indices.
     /// </summary>
-    [TypeLibType((short) 0x1000), Guid("59CE97DF-A56B-401F-A1D6-C9B408EDFDEF"), ComImport, InterfaceType((short) 2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("59CE97DF-A56B-401F-A1D6-C9B408EDFDEF"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IGSAParticleEmitter
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x23)]

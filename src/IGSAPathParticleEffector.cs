@@ -8,7 +8,7 @@ namespace FenriLin
     /// Same Clone and Copy members as the plain effector interface, with the same DispIds 7 and 8,
     /// but under its own GUID.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1000), Guid("64678BC2-A01A-4E04-B453-71895D306F68"), InterfaceType((short) 2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("64678BC2-A01A-4E04-B453-71895D306F68"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IGSAPathParticleEffector
     {
         [DispId(7), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -7,7 +7,7 @@ namespace FenriLin
     /// <summary>
     /// Clone returns an untyped IDispatch object that callers must cast themselves.
     /// </summary>
-    [Guid("052C1CAA-24B4-4E58-B485-F5F8306F3D19"), ComImport, InterfaceType((short) 2), TypeLibType((short) 0x1000)]
+    [Guid("052C1CAA-24B4-4E58-B485-F5F8306F3D19"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IGSAPipeLineStyle3D
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]

@@ -7,7 +7,7 @@ namespace FenriLin
     /// <summary>
     /// Dispatch-only interface; SetValue sets both coordinates in a single call.
     /// </summary>
-    [TypeLibType((short) 0x1000), Guid("6DA66429-1DA7-472F-A4B2-A8A12514A3CC"), ComImport, InterfaceType((short) 2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("6DA66429-1DA7-472F-A4B2-A8A12514A3CC"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IGSAPoint2d
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(3)]

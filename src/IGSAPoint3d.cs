@@ -7,7 +7,7 @@ namespace FenriLin
     /// <summary>
     /// Dispatch-only interface; SetValue sets X, Y and Z in a single call.
     /// </summary>
-    [TypeLibType((short) 0x1000), ComImport, InterfaceType((short) 2), Guid("6A53794F-E076-4CE5-817E-6929D9A14DE3")]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("6A53794F-E076-4CE5-817E-6929D9A14DE3")]
     public interface IGSAPoint3d
     {
         [DispId(4), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -11,7 +11,7 @@ namespace FenriLin
     /// </summary>
     [ComImport]
     [Guid("36AB823E-2FD5-491E-80AC-E64F0123ED36")]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     public class GSAGeoRegularPolygonClass : IGSAGeoRegularPolygon, GSAGeoRegularPolygon
     {
@@ -125,7 +125,7 @@ namespace FenriLin
     /// Spark effect coclass. It shares DispIds 16–24 with the other geometry classes for move,
     /// scale, rotate, playback and Clone, then jumps to 42 for its own setters.
     /// </summary>
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("00997DF7-CF77-432C-883F-F2B52B14DB52")]
     [ComImport]
@@ -187,7 +187,7 @@ namespace FenriLin
     /// </summary>
     [Guid("7A4A2B24-7336-4AA5-973B-E6504BAEC6F8")]
     [ComImport]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     public class GSAGeoWaterClass : IGSAGeoWater, GSAGeoWater
     {
@@ -264,7 +264,7 @@ namespace FenriLin
     [Guid("029F2C3F-1FCD-4798-B189-D03E1D29A55C")]
     [ComImport]
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class GSAGeometryClass : IGSAGeometry, GSAGeometry
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -301,7 +301,7 @@ namespace FenriLin
     /// Point style coclass whose only member is Clone.
     /// </summary>
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("15F54A84-1D34-45FC-AB33-8D9B727D6437")]
     [ComImport]
     public class GSAGeometryPointStyle3DClass : IGSAGeometryPointStyle3D, GSAGeometryPointStyle3D

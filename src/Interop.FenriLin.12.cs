@@ -9,7 +9,7 @@ namespace FenriLin
     /// DispId values, not the order of members, must match the plugin's type library. The Guid must
     /// stay as it is, or the runtime cannot bind this interface to the plugin object.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1000), Guid("CBC3B60B-FC07-4493-A53A-A284386F97D6"), InterfaceType((short) 2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("CBC3B60B-FC07-4493-A53A-A284386F97D6"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IGSA3DAnalysis
     {
         /// <summary>
@@ -72,7 +72,7 @@ namespace FenriLin
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("50C0C5C4-12DC-496C-BC43-529431909C9D"), InterfaceType((short) 2), TypeLibType((short) 0x1000), ComImport]
+    [Guid("50C0C5C4-12DC-496C-BC43-529431909C9D"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IGSAArrowStyle
     {
         /// <summary>
@@ -106,7 +106,7 @@ namespace FenriLin
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [InterfaceType((short) 2), TypeLibType((short) 0x1000), Guid("A8398618-2704-4382-BB4A-C742963200F7"), ComImport]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("A8398618-2704-4382-BB4A-C742963200F7"), ComImport]
     public interface IGSABalloon
     {
         /// <summary>
@@ -159,7 +159,7 @@ namespace FenriLin
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [InterfaceType((short) 2), TypeLibType((short) 0x1000), Guid("63B72821-21A7-4CB4-AFCA-5A98DAF9D21A"), ComImport]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("63B72821-21A7-4CB4-AFCA-5A98DAF9D21A"), ComImport]
     public interface IGSABalloonEx
     {
         [DispId(5), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -212,7 +212,7 @@ namespace FenriLin
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("DA93EBA5-3F9B-40C0-AB6D-4A2FB52DF69B"), InterfaceType((short) 2), TypeLibType((short) 0x1000), ComImport]
+    [Guid("DA93EBA5-3F9B-40C0-AB6D-4A2FB52DF69B"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IGSABalloonParam
     {
         [DispId(5), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -242,7 +242,7 @@ namespace FenriLin
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [InterfaceType((short) 2), Guid("EB767EB7-B0D8-4D75-B2AF-CCE3C52E74BF"), TypeLibType((short) 0x1000), ComImport]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("EB767EB7-B0D8-4D75-B2AF-CCE3C52E74BF"), TypeLibType(TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IGSABoxParticleEmitter
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x23)]

@@ -6,11 +6,11 @@ namespace FenriLin
     using System.Security;
 
     /// <summary>
-    /// InterfaceType 2 is InterfaceIsIDispatch, so every call is late-bound through
+    /// InterfaceIsIDispatch means every call is late-bound through
     /// IDispatch::Invoke by DispId. The DispIds, not the method order or the names, must match the
     /// type library, and renumbering one silently calls a different member.
     /// </summary>
-    [ComImport, InterfaceType((short) 2), Guid("8308DBBB-A6C2-404D-A201-5F199AEF00FE"), TypeLibType((short) 0x1000)]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("8308DBBB-A6C2-404D-A201-5F199AEF00FE"), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IGSAGeoModel
     {
         /// <summary>
@@ -86,7 +86,7 @@ namespace FenriLin
     /// shared members keep the same DispIds as on the other object interfaces. Members added here
     /// must not reuse DispIds 0x10 to 0x18.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1000), Guid("924EF392-27E8-47BC-A509-436B3591A411"), InterfaceType((short) 2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("924EF392-27E8-47BC-A509-436B3591A411"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IGSAGeoMultiGeometry
     {
         [DispId(0x10), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -119,7 +119,7 @@ namespace FenriLin
     {
     }
 
-    [ComImport, InterfaceType((short) 2), TypeLibType((short) 0x1000), Guid("2F29275D-C234-4C52-AF49-58304F1C4339")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("2F29275D-C234-4C52-AF49-58304F1C4339")]
     public interface IGSAGeoParticle
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x10)]
@@ -193,7 +193,7 @@ namespace FenriLin
     {
     }
 
-    [Guid("B4C9CD9E-2E7F-4CAD-936E-C82BD03662B4"), InterfaceType((short) 2), TypeLibType((short) 0x1000), ComImport]
+    [Guid("B4C9CD9E-2E7F-4CAD-936E-C82BD03662B4"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IGSAGeoPit
     {
         [DispId(0x10), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -226,7 +226,7 @@ namespace FenriLin
     {
     }
 
-    [InterfaceType((short) 2), ComImport, TypeLibType((short) 0x1000), Guid("461AF81E-7E58-40F9-B6B3-86E535F42479")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch), ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("461AF81E-7E58-40F9-B6B3-86E535F42479")]
     public interface IGSAGeoPoint3D
     {
         [DispId(0x10), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -265,7 +265,7 @@ namespace FenriLin
     {
     }
 
-    [Guid("CEB9EA77-20DA-4AAA-89C6-99CD35F3535B"), ComImport, InterfaceType((short) 2), TypeLibType((short) 0x1000)]
+    [Guid("CEB9EA77-20DA-4AAA-89C6-99CD35F3535B"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IGSAGeoPolygon3D
     {
         [DispId(0x10), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

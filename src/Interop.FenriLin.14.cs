@@ -5,11 +5,11 @@ namespace FenriLin
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Dispatch-only interface (InterfaceType 2): every call is late-bound through IDispatch by the
+    /// Dispatch-only interface (InterfaceIsIDispatch): every call is late-bound through IDispatch by the
     /// DispId on each member, so a DispId must match the component's type library exactly, while
     /// member order here does not matter.
     /// </summary>
-    [Guid("264C7505-E16C-4A76-890C-E09C8BCEF125"), ComImport, TypeLibType((short) 0x1000), InterfaceType(2)]
+    [Guid("264C7505-E16C-4A76-890C-E09C8BCEF125"), ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IGSAGlobe
     {
         /// <summary>
@@ -269,7 +269,7 @@ namespace FenriLin
     /// A separate dispatch interface for HUD buttons. Its DispIds form their own numbering space
     /// and do not collide with IGSAGlobe.
     /// </summary>
-    [Guid("9DD8ADBE-3AD6-4C3F-9B83-A6C63097B1C8"), TypeLibType((short) 0x1000), ComImport, InterfaceType(2)]
+    [Guid("9DD8ADBE-3AD6-4C3F-9B83-A6C63097B1C8"), TypeLibType(TypeLibTypeFlags.FDispatchable), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IGSAHudButton
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(15)]

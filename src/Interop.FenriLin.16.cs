@@ -12,11 +12,11 @@ namespace FenriLin
     [ComImport()]
     [Guid("D18159F0-5195-428D-9A7E-D56A17AC923B")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType(4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IGSAPoint3ds
     {
         /// <summary>
-        /// TypeLibType(4096) on the interface marks it as dispatchable. These methods only have
+        /// TypeLibTypeFlags.FDispatchable on the interface marks it as dispatchable. These methods only have
         /// meaning through Invoke, so adding members that are not in the type library gives them no
         /// DispId to reach.
         /// </summary>
@@ -88,7 +88,7 @@ namespace FenriLin
     [ComImport()]
     [Guid("0210AE7E-3E70-4E77-AED7-5E800BBCE077")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType(4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IGSAPointParticleEmitter
     {
         /// <summary>
@@ -194,7 +194,7 @@ namespace FenriLin
     [ComImport()]
     [Guid("E7C42AFD-4D71-4770-BD23-97E23FD940DF")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType(4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IGSAPointStyle3D
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -217,7 +217,7 @@ namespace FenriLin
     [ComImport()]
     [Guid("5E62230D-F0D4-48A8-B4A7-4A0CD9370BB1")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType(4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IGSAPolygonStyle3D
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -244,7 +244,7 @@ namespace FenriLin
     [ComImport()]
     [Guid("5015F917-B922-4B07-847B-6211A9DABC28")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType(4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IGSARect2d
     {
         /// <summary>
@@ -274,7 +274,7 @@ namespace FenriLin
     [ComImport()]
     [Guid("780CC539-F93A-4ACF-8790-CC634D2BBC92")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType(4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IGSARectParticleEmitter
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -355,7 +355,7 @@ namespace FenriLin
     [ComImport()]
     [Guid("0E0FC7DB-6774-4C28-A81E-F38CA212AAEE")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType(4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IGSARingParticleEmitter
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -436,7 +436,7 @@ namespace FenriLin
     [ComImport()]
     [Guid("DDE28762-7E88-48D4-BC7E-7037CF4EA286")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType(4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IGSARotParticleEffector
     {
         /// <summary>
