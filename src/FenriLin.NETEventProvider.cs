@@ -29,16 +29,14 @@ namespace FenriLin
         /// </summary>
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = default;
-            System.Guid ref_iidEvents = default;
             // The Guid(byte[]) constructor needs exactly 16 bytes. It reads the first eight as
             // little-endian fields, so this byte order does not match the usual string form of the
             // same identifier.
             byte[] bytes_iidEvents = new byte[16]{67, 108, 230, 123, 222, 133, 134, 70, 182, 171, 226, 106, 63, 200, 236, 194};
-            ref_iidEvents = new System.Guid(bytes_iidEvents);
+            System.Guid ref_iidEvents = new System.Guid(bytes_iidEvents);
             // A failure result from the container surfaces here as an exception, before
             // m_ConnectionPoint is assigned.
-            m_ConnectionPointContainer.FindConnectionPoint(ref ref_iidEvents, out pCP);
+            m_ConnectionPointContainer.FindConnectionPoint(ref ref_iidEvents, out System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP);
             m_ConnectionPoint = pCP;
             // A fresh list is made on every Init because the last remove sets this field to null.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -64,16 +62,15 @@ namespace FenriLin
                 // This helper gets only this event's delegate field set. Its other fields stay
                 // unset, which is how each remove method tells its own entries apart.
                 _DBraviNorPluginEvents_SinkHelper sinkHelper = new _DBraviNorPluginEvents_SinkHelper();
-                int cookie = 0;
                 // If Advise throws, no cookie is stored and the helper never reaches the list. The
                 // finally block still releases the monitor.
-                m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out int cookie);
                 // Unadvise accepts only this cookie later, so it has to stay with the helper.
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_FireHudControlMouseOutDelegate = handler;
                 // The helper is added only after Advise succeeded, so every list entry holds a
                 // live cookie.
-                m_aEventSinkHelpers.Add((object) sinkHelper);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -132,7 +129,7 @@ namespace FenriLin
                                 // subscription.
                                 break;
                             }
-                            index = (index + 1);
+                            index++;
                         } while (index < count);
                     }
                 }
@@ -159,11 +156,10 @@ namespace FenriLin
                 // The helper is created before Advise because Advise needs the sink object itself.
                 // The cookie only exists after Advise returns.
                 _DBraviNorPluginEvents_SinkHelper sinkHelper = new _DBraviNorPluginEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out int cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_FireTrackRectEndDelegate = handler;
-                m_aEventSinkHelpers.Add((object) sinkHelper);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -203,7 +199,7 @@ namespace FenriLin
                                 }
                                 break;
                             }
-                            index = (index + 1);
+                            index++;
                         } while (index < count);
                     }
                 }
@@ -227,11 +223,10 @@ namespace FenriLin
                     Init();
                 }
                 _DBraviNorPluginEvents_SinkHelper sinkHelper = new _DBraviNorPluginEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out int cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_FireSceneMouseDbClickDelegate = handler;
-                m_aEventSinkHelpers.Add((object) sinkHelper);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -268,7 +263,7 @@ namespace FenriLin
                                 }
                                 break;
                             }
-                            index = (index + 1);
+                            index++;
                         } while (index < count);
                     }
                 }
@@ -292,11 +287,10 @@ namespace FenriLin
                     Init();
                 }
                 _DBraviNorPluginEvents_SinkHelper sinkHelper = new _DBraviNorPluginEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out int cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_FireFireSceneMouseWheelDelegate = handler;
-                m_aEventSinkHelpers.Add((object) sinkHelper);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -333,7 +327,7 @@ namespace FenriLin
                                 }
                                 break;
                             }
-                            index = (index + 1);
+                            index++;
                         } while (index < count);
                     }
                 }
@@ -357,11 +351,10 @@ namespace FenriLin
                     Init();
                 }
                 _DBraviNorPluginEvents_SinkHelper sinkHelper = new _DBraviNorPluginEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out int cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_FireDrawEndDelegate = handler;
-                m_aEventSinkHelpers.Add((object) sinkHelper);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -398,7 +391,7 @@ namespace FenriLin
                                 }
                                 break;
                             }
-                            index = (index + 1);
+                            index++;
                         } while (index < count);
                     }
                 }
@@ -422,11 +415,10 @@ namespace FenriLin
                     Init();
                 }
                 _DBraviNorPluginEvents_SinkHelper sinkHelper = new _DBraviNorPluginEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out int cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_FireGetVenderAndGLInfoDelegate = handler;
-                m_aEventSinkHelpers.Add((object) sinkHelper);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -463,7 +455,7 @@ namespace FenriLin
                                 }
                                 break;
                             }
-                            index = (index + 1);
+                            index++;
                         } while (index < count);
                     }
                 }
@@ -487,11 +479,10 @@ namespace FenriLin
                     Init();
                 }
                 _DBraviNorPluginEvents_SinkHelper sinkHelper = new _DBraviNorPluginEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out int cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_FireStopFlyDelegate = handler;
-                m_aEventSinkHelpers.Add((object) sinkHelper);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -528,7 +519,7 @@ namespace FenriLin
                                 }
                                 break;
                             }
-                            index = (index + 1);
+                            index++;
                         } while (index < count);
                     }
                 }
@@ -551,11 +542,10 @@ namespace FenriLin
                     Init();
                 }
                 _DBraviNorPluginEvents_SinkHelper sinkHelper = new _DBraviNorPluginEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out int cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_FirePauseFlyDelegate = handler;
-                m_aEventSinkHelpers.Add((object) sinkHelper);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -592,7 +582,7 @@ namespace FenriLin
                                 }
                                 break;
                             }
-                            index = (index + 1);
+                            index++;
                         } while (index < count);
                     }
                 }
@@ -616,11 +606,10 @@ namespace FenriLin
                     Init();
                 }
                 _DBraviNorPluginEvents_SinkHelper sinkHelper = new _DBraviNorPluginEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out int cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_MouseMoveDelegate = handler;
-                m_aEventSinkHelpers.Add((object) sinkHelper);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -657,7 +646,7 @@ namespace FenriLin
                                 }
                                 break;
                             }
-                            index = (index + 1);
+                            index++;
                         } while (index < count);
                     }
                 }
@@ -680,11 +669,10 @@ namespace FenriLin
                     Init();
                 }
                 _DBraviNorPluginEvents_SinkHelper sinkHelper = new _DBraviNorPluginEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out int cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_MouseDownDelegate = handler;
-                m_aEventSinkHelpers.Add((object) sinkHelper);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -721,7 +709,7 @@ namespace FenriLin
                                 }
                                 break;
                             }
-                            index = (index + 1);
+                            index++;
                         } while (index < count);
                     }
                 }
@@ -744,11 +732,10 @@ namespace FenriLin
                     Init();
                 }
                 _DBraviNorPluginEvents_SinkHelper sinkHelper = new _DBraviNorPluginEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out int cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_MouseUpDelegate = handler;
-                m_aEventSinkHelpers.Add((object) sinkHelper);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -784,7 +771,7 @@ namespace FenriLin
                                 }
                                 break;
                             }
-                            index = (index + 1);
+                            index++;
                         } while (index < count);
                     }
                 }
@@ -807,11 +794,10 @@ namespace FenriLin
                     Init();
                 }
                 _DBraviNorPluginEvents_SinkHelper sinkHelper = new _DBraviNorPluginEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out int cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_ClickDelegate = handler;
-                m_aEventSinkHelpers.Add((object) sinkHelper);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -848,7 +834,7 @@ namespace FenriLin
                                 }
                                 break;
                             }
-                            index = (index + 1);
+                            index++;
                         } while (index < count);
                     }
                 }
@@ -871,11 +857,10 @@ namespace FenriLin
                     Init();
                 }
                 _DBraviNorPluginEvents_SinkHelper sinkHelper = new _DBraviNorPluginEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out int cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_DblClickDelegate = handler;
-                m_aEventSinkHelpers.Add((object) sinkHelper);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -912,7 +897,7 @@ namespace FenriLin
                                 }
                                 break;
                             }
-                            index = (index + 1);
+                            index++;
                         } while (index < count);
                     }
                 }
@@ -936,11 +921,10 @@ namespace FenriLin
                     Init();
                 }
                 _DBraviNorPluginEvents_SinkHelper sinkHelper = new _DBraviNorPluginEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out int cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_KeyDownDelegate = handler;
-                m_aEventSinkHelpers.Add((object) sinkHelper);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -976,7 +960,7 @@ namespace FenriLin
                                 }
                                 break;
                             }
-                            index = (index + 1);
+                            index++;
                         } while (index < count);
                     }
                 }
@@ -999,11 +983,10 @@ namespace FenriLin
                     Init();
                 }
                 _DBraviNorPluginEvents_SinkHelper sinkHelper = new _DBraviNorPluginEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out int cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_KeyPressDelegate = handler;
-                m_aEventSinkHelpers.Add((object) sinkHelper);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -1040,7 +1023,7 @@ namespace FenriLin
                                 }
                                 break;
                             }
-                            index = (index + 1);
+                            index++;
                         } while (index < count);
                     }
                 }
@@ -1063,11 +1046,10 @@ namespace FenriLin
                     Init();
                 }
                 _DBraviNorPluginEvents_SinkHelper sinkHelper = new _DBraviNorPluginEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out int cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_KeyUpDelegate = handler;
-                m_aEventSinkHelpers.Add((object) sinkHelper);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -1103,7 +1085,7 @@ namespace FenriLin
                                 }
                                 break;
                             }
-                            index = (index + 1);
+                            index++;
                         } while (index < count);
                     }
                 }
@@ -1126,11 +1108,10 @@ namespace FenriLin
                     Init();
                 }
                 _DBraviNorPluginEvents_SinkHelper sinkHelper = new _DBraviNorPluginEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out int cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_FireLoadCursorDelegate = handler;
-                m_aEventSinkHelpers.Add((object) sinkHelper);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -1166,7 +1147,7 @@ namespace FenriLin
                                 }
                                 break;
                             }
-                            index = (index + 1);
+                            index++;
                         } while (index < count);
                     }
                 }
@@ -1189,11 +1170,10 @@ namespace FenriLin
                     Init();
                 }
                 _DBraviNorPluginEvents_SinkHelper sinkHelper = new _DBraviNorPluginEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out int cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_FireFeatureSelectedDelegate = handler;
-                m_aEventSinkHelpers.Add((object) sinkHelper);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -1229,7 +1209,7 @@ namespace FenriLin
                                 }
                                 break;
                             }
-                            index = (index + 1);
+                            index++;
                         } while (index < count);
                     }
                 }
@@ -1252,11 +1232,10 @@ namespace FenriLin
                     Init();
                 }
                 _DBraviNorPluginEvents_SinkHelper sinkHelper = new _DBraviNorPluginEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out int cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_FireFeatureMouseClickDelegate = handler;
-                m_aEventSinkHelpers.Add((object) sinkHelper);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -1293,7 +1272,7 @@ namespace FenriLin
                                 }
                                 break;
                             }
-                            index = (index + 1);
+                            index++;
                         } while (index < count);
                     }
                 }
@@ -1316,11 +1295,10 @@ namespace FenriLin
                     Init();
                 }
                 _DBraviNorPluginEvents_SinkHelper sinkHelper = new _DBraviNorPluginEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out int cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_FireFeatureMouseOverDelegate = handler;
-                m_aEventSinkHelpers.Add((object) sinkHelper);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -1357,7 +1335,7 @@ namespace FenriLin
                                 }
                                 break;
                             }
-                            index = (index + 1);
+                            index++;
                         } while (index < count);
                     }
                 }
@@ -1380,11 +1358,10 @@ namespace FenriLin
                     Init();
                 }
                 _DBraviNorPluginEvents_SinkHelper sinkHelper = new _DBraviNorPluginEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out int cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_FireFeatureMouseIntoDelegate = handler;
-                m_aEventSinkHelpers.Add((object) sinkHelper);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -1420,7 +1397,7 @@ namespace FenriLin
                                 }
                                 break;
                             }
-                            index = (index + 1);
+                            index++;
                         } while (index < count);
                     }
                 }
@@ -1444,11 +1421,10 @@ namespace FenriLin
                     Init();
                 }
                 _DBraviNorPluginEvents_SinkHelper sinkHelper = new _DBraviNorPluginEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out int cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_FireFeatureMouseOutDelegate = handler;
-                m_aEventSinkHelpers.Add((object) sinkHelper);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -1485,7 +1461,7 @@ namespace FenriLin
                                 }
                                 break;
                             }
-                            index = (index + 1);
+                            index++;
                         } while (index < count);
                     }
                 }
@@ -1508,11 +1484,10 @@ namespace FenriLin
                     Init();
                 }
                 _DBraviNorPluginEvents_SinkHelper sinkHelper = new _DBraviNorPluginEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out int cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_FireFeatureMouseHoverDelegate = handler;
-                m_aEventSinkHelpers.Add((object) sinkHelper);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -1548,7 +1523,7 @@ namespace FenriLin
                                 }
                                 break;
                             }
-                            index = (index + 1);
+                            index++;
                         } while (index < count);
                     }
                 }
@@ -1572,11 +1547,10 @@ namespace FenriLin
                     Init();
                 }
                 _DBraviNorPluginEvents_SinkHelper sinkHelper = new _DBraviNorPluginEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out int cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_FireAfterLayerAddDelegate = handler;
-                m_aEventSinkHelpers.Add((object) sinkHelper);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -1612,7 +1586,7 @@ namespace FenriLin
                                 }
                                 break;
                             }
-                            index = (index + 1);
+                            index++;
                         } while (index < count);
                     }
                 }
@@ -1635,11 +1609,10 @@ namespace FenriLin
                     Init();
                 }
                 _DBraviNorPluginEvents_SinkHelper sinkHelper = new _DBraviNorPluginEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out int cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_FireAfterLayerMoveDelegate = handler;
-                m_aEventSinkHelpers.Add((object) sinkHelper);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -1676,7 +1649,7 @@ namespace FenriLin
                                 }
                                 break;
                             }
-                            index = (index + 1);
+                            index++;
                         } while (index < count);
                     }
                 }
@@ -1699,11 +1672,10 @@ namespace FenriLin
                     Init();
                 }
                 _DBraviNorPluginEvents_SinkHelper sinkHelper = new _DBraviNorPluginEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out int cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_FireAfterLayerRemoveDelegate = handler;
-                m_aEventSinkHelpers.Add((object) sinkHelper);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -1740,7 +1712,7 @@ namespace FenriLin
                                 }
                                 break;
                             }
-                            index = (index + 1);
+                            index++;
                         } while (index < count);
                     }
                 }
@@ -1763,11 +1735,10 @@ namespace FenriLin
                     Init();
                 }
                 _DBraviNorPluginEvents_SinkHelper sinkHelper = new _DBraviNorPluginEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out int cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_FireBeforeLayerRemoveDelegate = handler;
-                m_aEventSinkHelpers.Add((object) sinkHelper);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -1804,7 +1775,7 @@ namespace FenriLin
                                 }
                                 break;
                             }
-                            index = (index + 1);
+                            index++;
                         } while (index < count);
                     }
                 }
@@ -1827,11 +1798,10 @@ namespace FenriLin
                     Init();
                 }
                 _DBraviNorPluginEvents_SinkHelper sinkHelper = new _DBraviNorPluginEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out int cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_FireAfterTerrainAddDelegate = handler;
-                m_aEventSinkHelpers.Add((object) sinkHelper);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -1868,7 +1838,7 @@ namespace FenriLin
                                 }
                                 break;
                             }
-                            index = (index + 1);
+                            index++;
                         } while (index < count);
                     }
                 }
@@ -1891,11 +1861,10 @@ namespace FenriLin
                     Init();
                 }
                 _DBraviNorPluginEvents_SinkHelper sinkHelper = new _DBraviNorPluginEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out int cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_FireAfterTerrainMoveDelegate = handler;
-                m_aEventSinkHelpers.Add((object) sinkHelper);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -1931,7 +1900,7 @@ namespace FenriLin
                                 }
                                 break;
                             }
-                            index = (index + 1);
+                            index++;
                         } while (index < count);
                     }
                 }
@@ -1954,11 +1923,10 @@ namespace FenriLin
                     Init();
                 }
                 _DBraviNorPluginEvents_SinkHelper sinkHelper = new _DBraviNorPluginEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out int cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_FireAfterTerrainRemoveDelegate = handler;
-                m_aEventSinkHelpers.Add((object) sinkHelper);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -1995,7 +1963,7 @@ namespace FenriLin
                                 }
                                 break;
                             }
-                            index = (index + 1);
+                            index++;
                         } while (index < count);
                     }
                 }
@@ -2018,11 +1986,10 @@ namespace FenriLin
                     Init();
                 }
                 _DBraviNorPluginEvents_SinkHelper sinkHelper = new _DBraviNorPluginEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out int cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_FireBeforeTerrainRemoveDelegate = handler;
-                m_aEventSinkHelpers.Add((object) sinkHelper);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -2058,7 +2025,7 @@ namespace FenriLin
                                 }
                                 break;
                             }
-                            index = (index + 1);
+                            index++;
                         } while (index < count);
                     }
                 }
@@ -2082,11 +2049,10 @@ namespace FenriLin
                     Init();
                 }
                 _DBraviNorPluginEvents_SinkHelper sinkHelper = new _DBraviNorPluginEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out int cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_FireFlyOverDelegate = handler;
-                m_aEventSinkHelpers.Add((object) sinkHelper);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -2123,7 +2089,7 @@ namespace FenriLin
                                 }
                                 break;
                             }
-                            index = (index + 1);
+                            index++;
                         } while (index < count);
                     }
                 }
@@ -2146,11 +2112,10 @@ namespace FenriLin
                     Init();
                 }
                 _DBraviNorPluginEvents_SinkHelper sinkHelper = new _DBraviNorPluginEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out int cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_FireCameraBeginMoveDelegate = handler;
-                m_aEventSinkHelpers.Add((object) sinkHelper);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -2186,7 +2151,7 @@ namespace FenriLin
                                 }
                                 break;
                             }
-                            index = (index + 1);
+                            index++;
                         } while (index < count);
                     }
                 }
@@ -2209,11 +2174,10 @@ namespace FenriLin
                     Init();
                 }
                 _DBraviNorPluginEvents_SinkHelper sinkHelper = new _DBraviNorPluginEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out int cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_FireCameraBeginStopDelegate = handler;
-                m_aEventSinkHelpers.Add((object) sinkHelper);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -2250,7 +2214,7 @@ namespace FenriLin
                                 }
                                 break;
                             }
-                            index = (index + 1);
+                            index++;
                         } while (index < count);
                     }
                 }
@@ -2274,11 +2238,10 @@ namespace FenriLin
                     Init();
                 }
                 _DBraviNorPluginEvents_SinkHelper sinkHelper = new _DBraviNorPluginEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out int cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_FireBeforeSceneRenderDelegate = handler;
-                m_aEventSinkHelpers.Add((object) sinkHelper);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -2314,7 +2277,7 @@ namespace FenriLin
                                 }
                                 break;
                             }
-                            index = (index + 1);
+                            index++;
                         } while (index < count);
                     }
                 }
@@ -2337,11 +2300,10 @@ namespace FenriLin
                     Init();
                 }
                 _DBraviNorPluginEvents_SinkHelper sinkHelper = new _DBraviNorPluginEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out int cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_FireDrawAddFeatureDelegate = handler;
-                m_aEventSinkHelpers.Add((object) sinkHelper);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -2378,7 +2340,7 @@ namespace FenriLin
                                 }
                                 break;
                             }
-                            index = (index + 1);
+                            index++;
                         } while (index < count);
                     }
                 }
@@ -2401,11 +2363,10 @@ namespace FenriLin
                     Init();
                 }
                 _DBraviNorPluginEvents_SinkHelper sinkHelper = new _DBraviNorPluginEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out int cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_FireAfterKeyDownDeleteFeatureDelegate = handler;
-                m_aEventSinkHelpers.Add((object) sinkHelper);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -2442,7 +2403,7 @@ namespace FenriLin
                                 }
                                 break;
                             }
-                            index = (index + 1);
+                            index++;
                         } while (index < count);
                     }
                 }
@@ -2466,11 +2427,10 @@ namespace FenriLin
                     Init();
                 }
                 _DBraviNorPluginEvents_SinkHelper sinkHelper = new _DBraviNorPluginEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out int cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_FireSceneMouseMoveDelegate = handler;
-                m_aEventSinkHelpers.Add((object) sinkHelper);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -2506,7 +2466,7 @@ namespace FenriLin
                                 }
                                 break;
                             }
-                            index = (index + 1);
+                            index++;
                         } while (index < count);
                     }
                 }
@@ -2529,11 +2489,10 @@ namespace FenriLin
                     Init();
                 }
                 _DBraviNorPluginEvents_SinkHelper sinkHelper = new _DBraviNorPluginEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out int cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_FireTrackPolylineEndDelegate = handler;
-                m_aEventSinkHelpers.Add((object) sinkHelper);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -2570,7 +2529,7 @@ namespace FenriLin
                                 }
                                 break;
                             }
-                            index = (index + 1);
+                            index++;
                         } while (index < count);
                     }
                 }
@@ -2593,11 +2552,10 @@ namespace FenriLin
                     Init();
                 }
                 _DBraviNorPluginEvents_SinkHelper sinkHelper = new _DBraviNorPluginEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out int cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_FireTrackPolygonEndDelegate = handler;
-                m_aEventSinkHelpers.Add((object) sinkHelper);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -2633,7 +2591,7 @@ namespace FenriLin
                                 }
                                 break;
                             }
-                            index = (index + 1);
+                            index++;
                         } while (index < count);
                     }
                 }
@@ -2656,11 +2614,10 @@ namespace FenriLin
                     Init();
                 }
                 _DBraviNorPluginEvents_SinkHelper sinkHelper = new _DBraviNorPluginEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out int cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_FireAfterNetSceneAddDelegate = handler;
-                m_aEventSinkHelpers.Add((object) sinkHelper);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -2696,7 +2653,7 @@ namespace FenriLin
                                 }
                                 break;
                             }
-                            index = (index + 1);
+                            index++;
                         } while (index < count);
                     }
                 }
@@ -2720,11 +2677,10 @@ namespace FenriLin
                     Init();
                 }
                 _DBraviNorPluginEvents_SinkHelper sinkHelper = new _DBraviNorPluginEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out int cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_FireAfterNetLayerAddDelegate = handler;
-                m_aEventSinkHelpers.Add((object) sinkHelper);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -2760,7 +2716,7 @@ namespace FenriLin
                                 }
                                 break;
                             }
-                            index = (index + 1);
+                            index++;
                         } while (index < count);
                     }
                 }
@@ -2783,11 +2739,10 @@ namespace FenriLin
                     Init();
                 }
                 _DBraviNorPluginEvents_SinkHelper sinkHelper = new _DBraviNorPluginEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out int cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_FireAfterNetTerrainAddDelegate = handler;
-                m_aEventSinkHelpers.Add((object) sinkHelper);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -2823,7 +2778,7 @@ namespace FenriLin
                                 }
                                 break;
                             }
-                            index = (index + 1);
+                            index++;
                         } while (index < count);
                     }
                 }
@@ -2846,11 +2801,10 @@ namespace FenriLin
                     Init();
                 }
                 _DBraviNorPluginEvents_SinkHelper sinkHelper = new _DBraviNorPluginEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out int cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_FireHudControlMouseDownDelegate = handler;
-                m_aEventSinkHelpers.Add((object) sinkHelper);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -2887,7 +2841,7 @@ namespace FenriLin
                                 }
                                 break;
                             }
-                            index = (index + 1);
+                            index++;
                         } while (index < count);
                     }
                 }
@@ -2910,11 +2864,10 @@ namespace FenriLin
                     Init();
                 }
                 _DBraviNorPluginEvents_SinkHelper sinkHelper = new _DBraviNorPluginEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out int cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_FireHudControlMouseUpDelegate = handler;
-                m_aEventSinkHelpers.Add((object) sinkHelper);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -2951,7 +2904,7 @@ namespace FenriLin
                                 }
                                 break;
                             }
-                            index = (index + 1);
+                            index++;
                         } while (index < count);
                     }
                 }
@@ -2974,11 +2927,10 @@ namespace FenriLin
                     Init();
                 }
                 _DBraviNorPluginEvents_SinkHelper sinkHelper = new _DBraviNorPluginEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out int cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_FireHudControlMouseDbClickDelegate = handler;
-                m_aEventSinkHelpers.Add((object) sinkHelper);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -3015,7 +2967,7 @@ namespace FenriLin
                                 }
                                 break;
                             }
-                            index = (index + 1);
+                            index++;
                         } while (index < count);
                     }
                 }
@@ -3038,11 +2990,10 @@ namespace FenriLin
                     Init();
                 }
                 _DBraviNorPluginEvents_SinkHelper sinkHelper = new _DBraviNorPluginEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out int cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_FireHudControlMouseMoveDelegate = handler;
-                m_aEventSinkHelpers.Add((object) sinkHelper);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -3079,7 +3030,7 @@ namespace FenriLin
                                 }
                                 break;
                             }
-                            index = (index + 1);
+                            index++;
                         } while (index < count);
                     }
                 }
@@ -3102,11 +3053,10 @@ namespace FenriLin
                     Init();
                 }
                 _DBraviNorPluginEvents_SinkHelper sinkHelper = new _DBraviNorPluginEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out int cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_FireHudControlMouseIntoDelegate = handler;
-                m_aEventSinkHelpers.Add((object) sinkHelper);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -3143,7 +3093,7 @@ namespace FenriLin
                                 }
                                 break;
                             }
-                            index = (index + 1);
+                            index++;
                         } while (index < count);
                     }
                 }

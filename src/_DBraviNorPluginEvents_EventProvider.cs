@@ -72,7 +72,7 @@ namespace FenriLin
                     {
                         _DBraviNorPluginEvents_SinkHelper sinkHelper = (_DBraviNorPluginEvents_SinkHelper) m_aEventSinkHelpers[index];
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                        index = (index + 1);
+                        index++;
                     }
                     System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                     m_ConnectionPoint = null;
