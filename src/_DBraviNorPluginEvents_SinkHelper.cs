@@ -85,14 +85,14 @@ namespace FenriLin
         /// a handler is not caught here, so it travels back into the interop call that raised the
         /// event.
         /// </summary>
-        public void FireHudControlMouseOut(GSAHudControl a)
+        public void FireHudControlMouseOut(GSAHudControl hudControl)
         {
             // The field is public and is read twice, once for the check and once for the call. If
             // another thread sets it to null between the two reads, the call throws. Code that
             // detaches handlers concurrently has to allow for this.
             if (this.m_FireHudControlMouseOutDelegate != null)
             {
-                this.m_FireHudControlMouseOutDelegate(a);
+                this.m_FireHudControlMouseOutDelegate(hudControl);
             }
         }
 
@@ -100,11 +100,11 @@ namespace FenriLin
         /// All four geometry arguments go to the handler in the order they are received. Nothing is
         /// checked or copied here.
         /// </summary>
-        public void FireTrackRectEnd(GSAGeoPolygon3D a, GSARect2d b, GSAPoint3d c, GSAPoint3d d)
+        public void FireTrackRectEnd(GSAGeoPolygon3D pGeoPolygon, GSARect2d rect, GSAPoint3d PntStart, GSAPoint3d PntEnd)
         {
             if (this.m_FireTrackRectEndDelegate != null)
             {
-                this.m_FireTrackRectEndDelegate(a, b, c, d);
+                this.m_FireTrackRectEndDelegate(pGeoPolygon, rect, PntStart, PntEnd);
             }
         }
 
@@ -113,11 +113,11 @@ namespace FenriLin
         /// FireSceneMouseMove. All of them forward their four values unchanged and in the same
         /// order.
         /// </summary>
-        public void FireSceneMouseDbClick(short a, short b, int c, int d)
+        public void FireSceneMouseDbClick(short BUTTON, short shift, int X, int Y)
         {
             if (this.m_FireSceneMouseDbClickDelegate != null)
             {
-                this.m_FireSceneMouseDbClickDelegate(a, b, c, d);
+                this.m_FireSceneMouseDbClickDelegate(BUTTON, shift, X, Y);
             }
         }
 
@@ -125,27 +125,27 @@ namespace FenriLin
         /// The doubled "Fire" in the name matches the interface member, so it has to stay as
         /// written for the interface to be implemented.
         /// </summary>
-        public void FireFireSceneMouseWheel(short a, short b, short c, int d, int e)
+        public void FireFireSceneMouseWheel(short BUTTON, short shift, short zDelta, int X, int Y)
         {
             if (this.m_FireFireSceneMouseWheelDelegate != null)
             {
-                this.m_FireFireSceneMouseWheelDelegate(a, b, c, d, e);
+                this.m_FireFireSceneMouseWheelDelegate(BUTTON, shift, zDelta, X, Y);
             }
         }
 
-        public void FireDrawEnd(GSAFeature a)
+        public void FireDrawEnd(GSAFeature Feature)
         {
             if (this.m_FireDrawEndDelegate != null)
             {
-                this.m_FireDrawEndDelegate(a);
+                this.m_FireDrawEndDelegate(Feature);
             }
         }
 
-        public void FireGetVenderAndGLInfo(GSAVenderInfo a)
+        public void FireGetVenderAndGLInfo(GSAVenderInfo venderInfo)
         {
             if (this.m_FireGetVenderAndGLInfoDelegate != null)
             {
-                this.m_FireGetVenderAndGLInfoDelegate(a);
+                this.m_FireGetVenderAndGLInfoDelegate(venderInfo);
             }
         }
 
@@ -153,43 +153,43 @@ namespace FenriLin
         /// FireStopFly and FirePauseFly share this two-int shape and have separate delegates, so a
         /// handler attached to one does not receive the other.
         /// </summary>
-        public void FireStopFly(int a, int b)
+        public void FireStopFly(int nFlyID, int nFlyType)
         {
             if (this.m_FireStopFlyDelegate != null)
             {
-                this.m_FireStopFlyDelegate(a, b);
+                this.m_FireStopFlyDelegate(nFlyID, nFlyType);
             }
         }
 
-        public void FirePauseFly(int a, int b)
+        public void FirePauseFly(int nFlyID, int nFlyType)
         {
             if (this.m_FirePauseFlyDelegate != null)
             {
-                this.m_FirePauseFlyDelegate(a, b);
+                this.m_FirePauseFlyDelegate(nFlyID, nFlyType);
             }
         }
 
-        public void MouseMove(short a, short b, int c, int d)
+        public void MouseMove(short BUTTON, short shift, int X, int Y)
         {
             if (this.m_MouseMoveDelegate != null)
             {
-                this.m_MouseMoveDelegate(a, b, c, d);
+                this.m_MouseMoveDelegate(BUTTON, shift, X, Y);
             }
         }
 
-        public void MouseDown(short a, short b, int c, int d)
+        public void MouseDown(short BUTTON, short shift, int X, int Y)
         {
             if (this.m_MouseDownDelegate != null)
             {
-                this.m_MouseDownDelegate(a, b, c, d);
+                this.m_MouseDownDelegate(BUTTON, shift, X, Y);
             }
         }
 
-        public void MouseUp(short a, short b, int c, int d)
+        public void MouseUp(short BUTTON, short shift, int X, int Y)
         {
             if (this.m_MouseUpDelegate != null)
             {
-                this.m_MouseUpDelegate(a, b, c, d);
+                this.m_MouseUpDelegate(BUTTON, shift, X, Y);
             }
         }
 
@@ -218,13 +218,13 @@ namespace FenriLin
         /// through the interop call to the caller. With no handler attached, the value returns
         /// unchanged.
         /// </summary>
-        public void KeyDown(ref short a, short b)
+        public void KeyDown(ref short KeyCode, short shift)
         {
             if (this.m_KeyDownDelegate != null)
             {
-                // Passing a by ref lets the handler's write reach the COM caller. Copying it to a
+                // Passing KeyCode by ref lets the handler's write reach the COM caller. Copying it to a
                 // local first would drop that change.
-                this.m_KeyDownDelegate(ref a, b);
+                this.m_KeyDownDelegate(ref KeyCode, shift);
             }
         }
 
@@ -232,11 +232,11 @@ namespace FenriLin
         /// The character arrives by reference, so a handler may replace it before it goes back to
         /// the caller. With no handler attached, it returns as received.
         /// </summary>
-        public void KeyPress(ref short a)
+        public void KeyPress(ref short KeyAscii)
         {
             if (this.m_KeyPressDelegate != null)
             {
-                this.m_KeyPressDelegate(ref a);
+                this.m_KeyPressDelegate(ref KeyAscii);
             }
         }
 
@@ -244,75 +244,75 @@ namespace FenriLin
         /// Like KeyDown, the key code is passed by reference, so a handler's change to it is
         /// returned to the caller.
         /// </summary>
-        public void KeyUp(ref short a, short b)
+        public void KeyUp(ref short KeyCode, short shift)
         {
             if (this.m_KeyUpDelegate != null)
             {
-                this.m_KeyUpDelegate(ref a, b);
+                this.m_KeyUpDelegate(ref KeyCode, shift);
             }
         }
 
-        public void FireLoadCursor(int a)
+        public void FireLoadCursor(int nCursorID)
         {
             if (this.m_FireLoadCursorDelegate != null)
             {
-                this.m_FireLoadCursorDelegate(a);
+                this.m_FireLoadCursorDelegate(nCursorID);
             }
         }
 
-        public void FireFeatureSelected(GSAFeature a)
+        public void FireFeatureSelected(GSAFeature Feature)
         {
             if (this.m_FireFeatureSelectedDelegate != null)
             {
-                this.m_FireFeatureSelectedDelegate(a);
+                this.m_FireFeatureSelectedDelegate(Feature);
             }
         }
 
-        public void FireFeatureMouseClick(GSAFeature a, GSAPoint2d b)
+        public void FireFeatureMouseClick(GSAFeature Feature, GSAPoint2d mousePos)
         {
             if (this.m_FireFeatureMouseClickDelegate != null)
             {
-                this.m_FireFeatureMouseClickDelegate(a, b);
+                this.m_FireFeatureMouseClickDelegate(Feature, mousePos);
             }
         }
 
-        public void FireFeatureMouseOver(GSAFeature a, GSAPoint2d b)
+        public void FireFeatureMouseOver(GSAFeature Feature, GSAPoint2d mousePos)
         {
             if (this.m_FireFeatureMouseOverDelegate != null)
             {
-                this.m_FireFeatureMouseOverDelegate(a, b);
+                this.m_FireFeatureMouseOverDelegate(Feature, mousePos);
             }
         }
 
-        public void FireFeatureMouseInto(GSAFeature a, GSAPoint2d b)
+        public void FireFeatureMouseInto(GSAFeature Feature, GSAPoint2d mousePos)
         {
             if (this.m_FireFeatureMouseIntoDelegate != null)
             {
-                this.m_FireFeatureMouseIntoDelegate(a, b);
+                this.m_FireFeatureMouseIntoDelegate(Feature, mousePos);
             }
         }
 
-        public void FireFeatureMouseOut(GSAFeature a, GSAPoint2d b)
+        public void FireFeatureMouseOut(GSAFeature Feature, GSAPoint2d mousePos)
         {
             if (this.m_FireFeatureMouseOutDelegate != null)
             {
-                this.m_FireFeatureMouseOutDelegate(a, b);
+                this.m_FireFeatureMouseOutDelegate(Feature, mousePos);
             }
         }
 
-        public void FireFeatureMouseHover(GSAFeature a, GSAPoint2d b)
+        public void FireFeatureMouseHover(GSAFeature Feature, GSAPoint2d mousePos)
         {
             if (this.m_FireFeatureMouseHoverDelegate != null)
             {
-                this.m_FireFeatureMouseHoverDelegate(a, b);
+                this.m_FireFeatureMouseHoverDelegate(Feature, mousePos);
             }
         }
 
-        public void FireAfterLayerAdd(GSALayer a)
+        public void FireAfterLayerAdd(GSALayer Layer)
         {
             if (this.m_FireAfterLayerAddDelegate != null)
             {
-                this.m_FireAfterLayerAddDelegate(a);
+                this.m_FireAfterLayerAddDelegate(Layer);
             }
         }
 
@@ -320,11 +320,11 @@ namespace FenriLin
         /// The layer and both integers are forwarded unchanged. Nothing in this class interprets
         /// the two integers.
         /// </summary>
-        public void FireAfterLayerMove(GSALayer a, int b, int c)
+        public void FireAfterLayerMove(GSALayer Layer, int nOldIndex, int nNewIndex)
         {
             if (this.m_FireAfterLayerMoveDelegate != null)
             {
-                this.m_FireAfterLayerMoveDelegate(a, b, c);
+                this.m_FireAfterLayerMoveDelegate(Layer, nOldIndex, nNewIndex);
             }
         }
 
@@ -341,27 +341,27 @@ namespace FenriLin
             }
         }
 
-        public void FireBeforeLayerRemove(int a)
+        public void FireBeforeLayerRemove(int nIndex)
         {
             if (this.m_FireBeforeLayerRemoveDelegate != null)
             {
-                this.m_FireBeforeLayerRemoveDelegate(a);
+                this.m_FireBeforeLayerRemoveDelegate(nIndex);
             }
         }
 
-        public void FireAfterTerrainAdd(GSATerrain a)
+        public void FireAfterTerrainAdd(GSATerrain terrain)
         {
             if (this.m_FireAfterTerrainAddDelegate != null)
             {
-                this.m_FireAfterTerrainAddDelegate(a);
+                this.m_FireAfterTerrainAddDelegate(terrain);
             }
         }
 
-        public void FireAfterTerrainMove(GSATerrain a, int b, int c)
+        public void FireAfterTerrainMove(GSATerrain terrain, int nOldIndex, int nNewIndex)
         {
             if (this.m_FireAfterTerrainMoveDelegate != null)
             {
-                this.m_FireAfterTerrainMoveDelegate(a, b, c);
+                this.m_FireAfterTerrainMoveDelegate(terrain, nOldIndex, nNewIndex);
             }
         }
 
@@ -377,19 +377,19 @@ namespace FenriLin
             }
         }
 
-        public void FireBeforeTerrainRemove(int a)
+        public void FireBeforeTerrainRemove(int nIndex)
         {
             if (this.m_FireBeforeTerrainRemoveDelegate != null)
             {
-                this.m_FireBeforeTerrainRemoveDelegate(a);
+                this.m_FireBeforeTerrainRemoveDelegate(nIndex);
             }
         }
 
-        public void FireFlyOver(int a, int b)
+        public void FireFlyOver(int nFlyID, int nFlyType)
         {
             if (this.m_FireFlyOverDelegate != null)
             {
-                this.m_FireFlyOverDelegate(a, b);
+                this.m_FireFlyOverDelegate(nFlyID, nFlyType);
             }
         }
 
@@ -422,22 +422,22 @@ namespace FenriLin
             }
         }
 
-        public void FireDrawAddFeature(GSAFeature a)
+        public void FireDrawAddFeature(GSAFeature Feature)
         {
             if (this.m_FireDrawAddFeatureDelegate != null)
             {
-                this.m_FireDrawAddFeatureDelegate(a);
+                this.m_FireDrawAddFeatureDelegate(Feature);
             }
         }
 
         /// <summary>
         /// Forwards a layer and two integers unchanged. This class does not interpret the integers.
         /// </summary>
-        public void FireAfterKeyDownDeleteFeature(GSALayer a, int b, int c)
+        public void FireAfterKeyDownDeleteFeature(GSALayer Layer, int nID, int nCustomID)
         {
             if (this.m_FireAfterKeyDownDeleteFeatureDelegate != null)
             {
-                this.m_FireAfterKeyDownDeleteFeatureDelegate(a, b, c);
+                this.m_FireAfterKeyDownDeleteFeatureDelegate(Layer, nID, nCustomID);
             }
         }
 
@@ -445,27 +445,27 @@ namespace FenriLin
         /// Forwarded the same way as MouseMove. The two are separate events with separate handlers,
         /// and attaching one does not attach the other.
         /// </summary>
-        public void FireSceneMouseMove(short a, short b, int c, int d)
+        public void FireSceneMouseMove(short BUTTON, short shift, int X, int Y)
         {
             if (this.m_FireSceneMouseMoveDelegate != null)
             {
-                this.m_FireSceneMouseMoveDelegate(a, b, c, d);
+                this.m_FireSceneMouseMoveDelegate(BUTTON, shift, X, Y);
             }
         }
 
-        public void FireTrackPolylineEnd(GSAGeoPolyline3D a)
+        public void FireTrackPolylineEnd(GSAGeoPolyline3D pGeoPolyline)
         {
             if (this.m_FireTrackPolylineEndDelegate != null)
             {
-                this.m_FireTrackPolylineEndDelegate(a);
+                this.m_FireTrackPolylineEndDelegate(pGeoPolyline);
             }
         }
 
-        public void FireTrackPolygonEnd(GSAGeoPolygon3D a)
+        public void FireTrackPolygonEnd(GSAGeoPolygon3D pGeoPolygon)
         {
             if (this.m_FireTrackPolygonEndDelegate != null)
             {
-                this.m_FireTrackPolygonEndDelegate(a);
+                this.m_FireTrackPolygonEndDelegate(pGeoPolygon);
             }
         }
 
@@ -481,19 +481,19 @@ namespace FenriLin
             }
         }
 
-        public void FireAfterNetLayerAdd(GSALayer a)
+        public void FireAfterNetLayerAdd(GSALayer Layer)
         {
             if (this.m_FireAfterNetLayerAddDelegate != null)
             {
-                this.m_FireAfterNetLayerAddDelegate(a);
+                this.m_FireAfterNetLayerAddDelegate(Layer);
             }
         }
 
-        public void FireAfterNetTerrainAdd(GSATerrain a)
+        public void FireAfterNetTerrainAdd(GSATerrain terrain)
         {
             if (this.m_FireAfterNetTerrainAddDelegate != null)
             {
-                this.m_FireAfterNetTerrainAddDelegate(a);
+                this.m_FireAfterNetTerrainAddDelegate(terrain);
             }
         }
 
@@ -501,43 +501,43 @@ namespace FenriLin
         /// The HUD control events each pass only the control object. No position or button state is
         /// available to handlers here.
         /// </summary>
-        public void FireHudControlMouseDown(GSAHudControl a)
+        public void FireHudControlMouseDown(GSAHudControl hudControl)
         {
             if (this.m_FireHudControlMouseDownDelegate != null)
             {
-                this.m_FireHudControlMouseDownDelegate(a);
+                this.m_FireHudControlMouseDownDelegate(hudControl);
             }
         }
 
-        public void FireHudControlMouseUp(GSAHudControl a)
+        public void FireHudControlMouseUp(GSAHudControl hudControl)
         {
             if (this.m_FireHudControlMouseUpDelegate != null)
             {
-                this.m_FireHudControlMouseUpDelegate(a);
+                this.m_FireHudControlMouseUpDelegate(hudControl);
             }
         }
 
-        public void FireHudControlMouseDbClick(GSAHudControl a)
+        public void FireHudControlMouseDbClick(GSAHudControl hudControl)
         {
             if (this.m_FireHudControlMouseDbClickDelegate != null)
             {
-                this.m_FireHudControlMouseDbClickDelegate(a);
+                this.m_FireHudControlMouseDbClickDelegate(hudControl);
             }
         }
 
-        public void FireHudControlMouseMove(GSAHudControl a)
+        public void FireHudControlMouseMove(GSAHudControl hudControl)
         {
             if (this.m_FireHudControlMouseMoveDelegate != null)
             {
-                this.m_FireHudControlMouseMoveDelegate(a);
+                this.m_FireHudControlMouseMoveDelegate(hudControl);
             }
         }
 
-        public void FireHudControlMouseInto(GSAHudControl a)
+        public void FireHudControlMouseInto(GSAHudControl hudControl)
         {
             if (this.m_FireHudControlMouseIntoDelegate != null)
             {
-                this.m_FireHudControlMouseIntoDelegate(a);
+                this.m_FireHudControlMouseIntoDelegate(hudControl);
             }
         }
 
